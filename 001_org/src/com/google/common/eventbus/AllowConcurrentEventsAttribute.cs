@@ -1,0 +1,29 @@
+using System;
+using IKVM.Attributes;
+using ikvm.@internal;
+using j = java;
+
+namespace com.google.common.eventbus
+{
+    /// <summary>
+    /// Applies to methods only; .NET refuses it on any other target.
+    /// </summary>
+    [Implements(new string[] { "com.google.common.eventbus.AllowConcurrentEvents" })]
+    [AttributeUsage(AttributeTargets.Method)]
+    [Modifiers(Modifiers.Final)]
+    public sealed class AllowConcurrentEventsAttribute : AnnotationAttributeBase, AllowConcurrentEvents
+    {
+        // Hidden from the editor; fills the annotation's elements from a definition array.
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public AllowConcurrentEventsAttribute(object[] a)
+            : this()
+        {
+            base.setDefinition(a);
+        }
+
+        public AllowConcurrentEventsAttribute()
+            : base(ClassLiteral<AllowConcurrentEvents>.Value)
+        {
+        }
+    }
+}

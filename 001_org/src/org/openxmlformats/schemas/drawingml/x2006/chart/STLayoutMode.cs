@@ -1,0 +1,318 @@
+using System;
+using System.Runtime.CompilerServices;
+
+
+using IKVM.Attributes;
+
+namespace org.openxmlformats.schemas.drawingml.x2006.chart
+{
+	[Implements(new string[]{"org.apache.xmlbeans.XmlString"})]
+	[SourceFile(null)]
+	public interface STLayoutMode:org.apache.xmlbeans.XmlString
+	{
+		
+		// The result is one of the table's members, so intValue() can be compared against INT_EDGE
+		// and INT_FACTOR.
+		org.apache.xmlbeans.StringEnumAbstractBase enumValue();
+		
+		void  set(org.apache.xmlbeans.StringEnumAbstractBase seab);
+		
+		public static readonly org.apache.xmlbeans.SchemaType type;
+		
+		public static readonly STLayoutMode.Enum EDGE;
+		
+		public static readonly STLayoutMode.Enum FACTOR;
+		
+		public const int INT_EDGE = 1;
+		
+		public const int INT_FACTOR = 2;
+		
+		[SpecialName]
+		private static ikvm.@internal.CallerID callerID;
+		
+		[System.Serializable]
+		[SourceFile(null)]
+		public sealed class Enum:org.apache.xmlbeans.StringEnumAbstractBase, System.Runtime.Serialization.IObjectReference
+		{
+			
+			/// <summary>
+			/// These repeat the interface's INT_ constants. Both sets and the table in the static
+			/// constructor must use the same numbers.
+			/// </summary>
+			internal const int INT_EDGE = 1;
+			
+			internal const int INT_FACTOR = 2;
+			
+			internal static org.apache.xmlbeans.StringEnumAbstractBase.Table enumTable;
+			
+			private const long serialVersionUID = 1L;
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[SpecialName]
+			public static void  static_this()
+			{
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static Enum forInt(int i)
+			{
+				// Only 1 and 2 map to members.
+				return (Enum) enumTable.forInt(i);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private Enum(System.String s, int i):base(s, i)
+			{
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static Enum forString(System.String str)
+			{
+				// Gives null, not an exception, when no name matches, so check the result before
+				// use.
+				return (Enum) enumTable.forString(str);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private System.Object readResolve()
+			{
+				// Deserialization creates a new object. Swapping it for the table's member with
+				// the same number keeps reference tests such as value == EDGE true after a round
+				// trip.
+				return forInt(intValue());
+			}
+			
+			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
+			public static org.apache.xmlbeans.StringEnumAbstractBase.Table table
+			{
+				[HideFromJava]
+				get
+				{
+					return enumTable;
+				}
+				
+			}
+			static Enum()
+			{
+				// This table is the only store of members. Each name and number here must match
+				// the INT_ constants, so that forString("factor") and forInt(2) return the same
+				// object. Names are matched exactly, so "Edge" finds nothing.
+				enumTable = new org.apache.xmlbeans.StringEnumAbstractBase.Table(new Enum[]{new Enum("edge", 1), new Enum("factor", 2)});
+			}
+			[HideFromJava]
+			protected Enum(System.Runtime.Serialization.SerializationInfo A_0, System.Runtime.Serialization.StreamingContext A_1):base(A_0,A_1)
+			{
+			}
+			[System.Security.SecurityCritical]
+			[HideFromJava]
+			System.Object System.Runtime.Serialization.IObjectReference.GetRealObject(System.Runtime.Serialization.StreamingContext A_0)
+			{
+				// .NET serialization calls this where Java calls readResolve, so both routes end
+				// at the shared member.
+				return this.readResolve();
+			}
+		}
+		
+		[SourceFile(null)]
+		public sealed class Factory:System.Object
+		{
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static STLayoutMode newValue(System.Object obj)
+			{
+				// This converts through the schema type itself, so no XmlOptions are involved.
+				return (STLayoutMode) STLayoutMode.type.newValue(obj);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static STLayoutMode newInstance()
+			{
+				// Null options mean the loader's defaults.
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.newInstance(STLayoutMode.type, null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static STLayoutMode newInstance(org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.newInstance(STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(System.String str)
+			{
+				// The string is parsed as XML text, not as a bare name like "edge".
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(str, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(System.String str, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(str, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.File f)
+			{
+				// The file, URL, stream and reader overloads can also throw IOException for read
+				// failures, alongside XmlException for content errors.
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(f, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.File f, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(f, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.net.URL url)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(url, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.net.URL url, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(url, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.InputStream @is)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(@is, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.InputStream @is, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(@is, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.Reader r)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(r, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "java.io.IOException"})]
+			public static STLayoutMode parse(java.io.Reader r, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(r, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(javax.xml.stream.XMLStreamReader xmlsr)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(xmlsr, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(javax.xml.stream.XMLStreamReader xmlsr, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(xmlsr, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(org.w3c.dom.Node n)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(n, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException"})]
+			public static STLayoutMode parse(org.w3c.dom.Node n, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(n, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "org.apache.xmlbeans.xml.stream.XMLStreamException"})]
+			[System.Obsolete()]
+			public static STLayoutMode parse(org.apache.xmlbeans.xml.stream.XMLInputStream xmlis)
+			{
+				// This takes the older XMLBeans stream type. The XMLStreamReader overloads accept
+				// the same kind of input.
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(xmlis, STLayoutMode.type, (org.apache.xmlbeans.XmlOptions) null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "org.apache.xmlbeans.xml.stream.XMLStreamException"})]
+			[System.Obsolete()]
+			public static STLayoutMode parse(org.apache.xmlbeans.xml.stream.XMLInputStream xmlis, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return (STLayoutMode) org.apache.poi.POIXMLTypeLoader.parse(xmlis, STLayoutMode.type, xo);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "org.apache.xmlbeans.xml.stream.XMLStreamException"})]
+			[System.Obsolete()]
+			public static org.apache.xmlbeans.xml.stream.XMLInputStream newValidatingXMLInputStream(org.apache.xmlbeans.xml.stream.XMLInputStream xmlis)
+			{
+				// Wraps the stream so that its events are checked against this type as they are
+				// read.
+				return org.apache.poi.POIXMLTypeLoader.newValidatingXMLInputStream(xmlis, STLayoutMode.type, null);
+			}
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Throws(new string[]{"org.apache.xmlbeans.XmlException", "org.apache.xmlbeans.xml.stream.XMLStreamException"})]
+			[System.Obsolete()]
+			public static org.apache.xmlbeans.xml.stream.XMLInputStream newValidatingXMLInputStream(org.apache.xmlbeans.xml.stream.XMLInputStream xmlis, org.apache.xmlbeans.XmlOptions xo)
+			{
+				return org.apache.poi.POIXMLTypeLoader.newValidatingXMLInputStream(xmlis, STLayoutMode.type, xo);
+			}
+			/// <summary>
+			/// Private, so Factory only ever serves as a holder of static methods.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private Factory()
+			{
+			}
+		}
+		// Mirrors the interface's constants as a class, hidden from Java callers.
+		[HideFromJava]
+		public static class __Fields
+		{
+			public static readonly org.apache.xmlbeans.SchemaType type;
+			public static readonly org.openxmlformats.schemas.drawingml.x2006.chart.STLayoutMode.Enum EDGE;
+			public static readonly org.openxmlformats.schemas.drawingml.x2006.chart.STLayoutMode.Enum FACTOR;
+			public const int INT_EDGE = 1;
+			public const int INT_FACTOR = 2;
+			static __Fields()
+			{
+				// These are read from the interface once, when __Fields is first used.
+				type = org.openxmlformats.schemas.drawingml.x2006.chart.STLayoutMode.type;
+				EDGE = org.openxmlformats.schemas.drawingml.x2006.chart.STLayoutMode.EDGE;
+				FACTOR = org.openxmlformats.schemas.drawingml.x2006.chart.STLayoutMode.FACTOR;
+			}
+		}
+		private static class CallerIDHolder
+		{
+			internal static ikvm.@internal.CallerID getCallerID()
+			{
+				// Created on the first request and reused after that.
+				if (STLayoutMode.callerID == null)
+					STLayoutMode.callerID = new STLayoutMode.CallerIDImpl();
+				return STLayoutMode.callerID;
+			}
+		}
+		private sealed class CallerIDImpl : ikvm.@internal.CallerID
+		{
+			internal CallerIDImpl()
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+
+namespace org.openxmlformats.schemas.drawingml.x2006.chart.impl
+
+{ 
+
+	/// <summary>
+	/// Holds a chart grouping as a string limited to the enumeration values of the schema type
+	/// passed in.
+	/// </summary>
+	[Serializable]
+	[SourceFile((string) null)]
+	[Implements(new string[] { "org.openxmlformats.schemas.drawingml.x2006.chart.STGrouping"})]
+	public class STGroupingImpl : org.apache.xmlbeans.impl.values.JavaStringEnumerationHolderEx, STGrouping, org.apache.xmlbeans.XmlString, org.apache.xmlbeans.XmlAnySimpleType, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	{
+		private const long serialVersionUID = 1L;
+
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public static void basj()
+		{
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public STGroupingImpl(org.apache.xmlbeans.SchemaType st) : base(st, false)
+		{
+		}
+
+
+		[global::IKVM.Attributes.HideFromJava]
+		static STGroupingImpl()
+		{
+			global::org.apache.xmlbeans.impl.values.JavaStringEnumerationHolderEx.brwr();
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected STGroupingImpl(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using IKVM.Attributes;
+using org.apache.xmlbeans;
+using global::org.openxmlformats.schemas.drawingml.x2006.main;
+
+namespace org.openxmlformats.schemas.drawingml.x2006.main {
+    public partial interface CTLineJoinRound {
+        [HideFromJava]
+        public static partial class __Fields {
+            /// <summary>
+            /// Holds the interface's schema type reference, so both fields name one SchemaType
+            /// object.
+            /// </summary>
+            public static readonly SchemaType type = global::org.openxmlformats.schemas.drawingml.x2006.main.CTLineJoinRound.type;
+        }
+    }
+}

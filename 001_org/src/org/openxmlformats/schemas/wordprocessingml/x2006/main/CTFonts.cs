@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+#pragma warning disable 109
+
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	[SourceFile(null)]
+	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
+	public interface CTFonts : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	{
+		[global::IKVM.Attributes.SourceFile(null)]
+		public sealed partial class Factory : global::java.lang.Object
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synchronized)]
+			private static global::org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()
+			{
+				// Both the read of the cached loader and its replacement happen under the Factory
+				// class lock, which stops threads from racing to build it.
+				lock (global::ikvm.@internal.ClassLiteral<Factory>.Value)
+				{
+					// The soft reference may have been cleared since the last call, so get() can
+					// return null even after a loader was cached. The check below covers that
+					// case.
+					global::org.apache.xmlbeans.SchemaTypeLoader loader = typeLoader == null ? null : (global::org.apache.xmlbeans.SchemaTypeLoader)typeLoader.get();
+					if (loader == null)
+					{
+						loader = global::org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(global::ikvm.@internal.ClassLiteral<CTFonts>.Value.getClassLoader(bktc()));
+						typeLoader = new global::java.lang.@ref.SoftReference(loader);
+					}
+					return loader;
+				}
+			}
+
+			[global::IKVM.Attributes.Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
+			private static global::java.lang.@ref.SoftReference typeLoader;
+			[global::System.Runtime.CompilerServices.SpecialName]
+			private static global::ikvm.@internal.CallerID bktb;
+		}
+	}
+}

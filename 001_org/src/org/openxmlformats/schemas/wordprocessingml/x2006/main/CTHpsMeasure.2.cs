@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+#pragma warning disable 109
+
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	[SourceFile(null)]
+	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
+	public interface CTHpsMeasure : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	{
+		[global::IKVM.Attributes.SourceFile(null)]
+		public sealed partial class Factory : global::java.lang.Object
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synchronized)]
+			private static global::org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()
+			{
+				lock (global::ikvm.@internal.ClassLiteral<Factory>.Value)
+				{
+					// get() returns null once the collector clears the soft reference, so a cached
+					// loader is not guaranteed to survive between calls.
+					global::org.apache.xmlbeans.SchemaTypeLoader loader = typeLoader == null ? null : (global::org.apache.xmlbeans.SchemaTypeLoader)typeLoader.get();
+					if (loader == null)
+					{
+						// The loader comes from the class loader of this interface, so it resolves
+						// the schema types that class loader can see.
+						loader = global::org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(global::ikvm.@internal.ClassLiteral<CTHpsMeasure>.Value.getClassLoader(bkum()));
+						typeLoader = new global::java.lang.@ref.SoftReference(loader);
+					}
+					return loader;
+				}
+			}
+
+			[global::IKVM.Attributes.Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
+			private static global::java.lang.@ref.SoftReference typeLoader;
+			[global::System.Runtime.CompilerServices.SpecialName]
+			private static global::ikvm.@internal.CallerID bkul;
+		}
+	}
+}

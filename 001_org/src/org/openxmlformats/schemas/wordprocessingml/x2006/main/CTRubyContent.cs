@@ -1,0 +1,42 @@
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	using System.Runtime.CompilerServices;
+	using global::IKVM.Attributes;
+
+
+	[global::IKVM.Attributes.SourceFile(null)]
+	[global::IKVM.Attributes.Implements(new string[] {"org.apache.xmlbeans.XmlObject"})]
+	public interface CTRubyContent : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	{
+		[global::IKVM.Attributes.SourceFile(null)]
+		public sealed class Factory : global::java.lang.@Object
+		{
+			/// <summary>
+			/// Only a soft reference is held, so the loader can be reclaimed when memory is short
+			/// and is rebuilt on the next call.
+			/// </summary>
+			[global::IKVM.Attributes.Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
+			private static global::java.lang.@ref.SoftReference typeLoader;
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Synchronized)]
+			private static global::org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()
+			{
+				global::java.lang.Class val = global::ikvm.@internal.ClassLiteral<global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRubyContent.Factory>.Value;
+				lock (val)
+				{
+					// typeLoader is null before the first call, and get() returns null after a
+					// collection. Both cases fall through to a rebuild.
+					global::org.apache.xmlbeans.SchemaTypeLoader loader = typeLoader != null ? (global::org.apache.xmlbeans.SchemaTypeLoader)typeLoader.get() : null;
+					if (loader == null)
+					{
+						loader = global::org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(global::ikvm.@internal.ClassLiteral<global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRubyContent>.Value.getClassLoader(global::ikvm.@internal.CallerID.Create(typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRubyContent.Factory))));
+						typeLoader = new global::java.lang.@ref.SoftReference(loader);
+					}
+					// Returned from the local so a cache cleared right after the store cannot
+					// surface as null.
+					return loader;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+using ikvm.@internal;
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
+	public interface CTRubyPr : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	{
+		public sealed class Factory : java.lang.Object
+		{
+			[Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
+			private static java.lang.@ref.SoftReference typeLoader;
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synchronized)]
+			private static org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()
+			{
+				lock (ClassLiteral<Factory>.Value)
+				{
+					// get() returns null once the collector clears the soft reference under memory
+					// pressure, so a null here means reload, not failure.
+					org.apache.xmlbeans.SchemaTypeLoader loader = typeLoader != null ? (org.apache.xmlbeans.SchemaTypeLoader)typeLoader.get() : null;
+					if (loader == null)
+					{
+						loader = org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(ClassLiteral<CTRubyPr>.Value.getClassLoader());
+						typeLoader = new java.lang.@ref.SoftReference(loader);
+					}
+					// Return the local strong reference; a second get() could see the referent
+					// already cleared.
+					return loader;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+using ikvm.@internal;
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
+	public interface CTSdtContentRun : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	{
+		public sealed class Factory : java.lang.Object
+		{
+			[Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
+			private static java.lang.@ref.SoftReference typeLoader;
+			
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synchronized)]
+			private static org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()
+			{
+				// Serialized on the Factory class object, matching a static synchronized method.
+				lock (ClassLiteral<Factory>.Value)
+				{
+					org.apache.xmlbeans.SchemaTypeLoader loader = typeLoader != null ? (org.apache.xmlbeans.SchemaTypeLoader)typeLoader.get() : null;
+					if (loader == null)
+					{
+						loader = org.apache.xmlbeans.XmlBeans.typeLoaderForClassLoader(ClassLiteral<CTSdtContentRun>.Value.getClassLoader());
+						// A soft reference lets the collector drop the loader when memory is low;
+						// callers then pay for a reload instead of getting an error.
+						typeLoader = new java.lang.@ref.SoftReference(loader);
+					}
+					return loader;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	public partial interface CTSignedHpsMeasure : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
+		[global::IKVM.Attributes.HideFromJava()]
+		public static partial class __Fields {
+			/// <summary>
+			/// Pass this to XMLBeans when parsing or type-checking a CTSignedHpsMeasure instance.
+			/// </summary>
+			public static readonly global::org.apache.xmlbeans.SchemaType type = CTSignedHpsMeasure.type;
+		}
+	}
+}

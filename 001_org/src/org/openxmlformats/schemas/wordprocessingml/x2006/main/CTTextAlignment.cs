@@ -1,0 +1,12 @@
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	public partial interface CTTextAlignment : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
+		[global::IKVM.Attributes.HideFromJava()]
+		public static partial class __Fields {
+			/// <summary>
+			/// Copies the interface constant so C# code can read it as a field.
+			/// </summary>
+			public static readonly global::org.apache.xmlbeans.SchemaType type = CTTextAlignment.type;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	public partial interface CTTxbxContent : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
+		[global::IKVM.Attributes.HideFromJava()]
+		public static partial class __Fields {
+			/// <summary>
+			/// Assigned once when __Fields is first used and never reassigned afterwards.
+			/// </summary>
+			public static readonly global::org.apache.xmlbeans.SchemaType type = CTTxbxContent.type;
+		}
+	}
+}

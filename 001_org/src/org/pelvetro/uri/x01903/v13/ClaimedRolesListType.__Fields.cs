@@ -1,0 +1,23 @@
+namespace org.pelvetro.uri.x01903.v13 {
+    using ikvm.@internal;
+    using System.Runtime.CompilerServices;
+    using global::java.lang;
+    using global::IKVM.Attributes;
+
+partial interface ClaimedRolesListType
+{
+    /// <summary>
+    /// Exposes the interface's schema type through a class, for .NET callers only.
+    /// </summary>
+    [global::IKVM.Attributes.HideFromJavaAttribute]
+    public static class __Fields
+    {
+        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        
+            static __Fields()
+            {
+                type = global::org.pelvetro.uri.x01903.v13.ClaimedRolesListType.type;
+            }
+    }
+}
+}

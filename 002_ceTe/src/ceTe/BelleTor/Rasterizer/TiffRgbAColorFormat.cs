@@ -1,0 +1,19 @@
+namespace ceTe.BelleTor.Rasterizer
+{
+	/// <summary>
+	/// Represents RGBA color format.
+	/// </summary>
+	public class TiffRgbAColorFormat : TiffColorFormat
+	{
+		/// <summary>
+		/// Selects the RGBA TIFF colour type.
+		/// </summary>
+		internal override TiffColorType _Deleted
+		{
+			get
+			{
+				return TiffColorType.RgbA;
+			}
+		}
+	}
+}

@@ -1,0 +1,4 @@
+using System.Drawing.Imaging;
+
+namespace ceTe.BelleTor.Rasterizer {
+}

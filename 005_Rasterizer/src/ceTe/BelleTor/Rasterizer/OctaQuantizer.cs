@@ -1,0 +1,5 @@
+using System.Drawing.Imaging;
+
+
+namespace ceTe.BelleTor.Rasterizer {
+}

@@ -1,0 +1,15 @@
+using IKVM.Attributes;
+
+#pragma warning disable 1591
+
+namespace org.bouncycastle.asn1.anssi
+{
+	[global::IKVM.Attributes.SourceFile(null)]
+	public interface ANSSIObjectIdentifiers
+	{
+		/// <summary>
+		/// Shared curve identifier; readonly, so only type initialization assigns it.
+		/// </summary>
+		public static readonly global::org.bouncycastle.asn1.ASN1ObjectIdentifier FRP256v1;
+	}
+}
