@@ -6,6 +6,7 @@ namespace evvenor.nc2.constants
 {
     public partial interface CDM
     {
+        public static readonly global::java.nio.charset.Charset utf8Charset = global::java.nio.charset.Charset.forName(__Fields.UTF8);
 
         /// <summary>
         /// Keep each name exactly as written, including case and any leading underscore:

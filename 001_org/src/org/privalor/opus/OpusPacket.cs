@@ -8,6 +8,10 @@ namespace org.privalor.opus
 	[Implements(new string[] { "org.privalor.ogg.OggStreamPacket" })]
 	public interface OpusPacket : OggStreamPacket
 	{
+		public static readonly byte[] MAGIC_HEADER_BYTES = System.Text.Encoding.ASCII.GetBytes(__Fields.MAGIC_HEADER_STR);
+
+		public static readonly byte[] MAGIC_TAGS_BYTES = System.Text.Encoding.ASCII.GetBytes(__Fields.MAGIC_TAGS_STR);
+
 		[HideFromJava]
 		public static class __Fields
 		{

@@ -8,6 +8,10 @@ namespace org.privalor.skeleton
 	[Implements(new string[] { "org.privalor.ogg.OggStreamPacket" })]
 	public interface SkeletonPacket : OggStreamPacket
 	{
+		public static readonly byte[] MAGIC_FISHEAD_BYTES = System.Text.Encoding.ASCII.GetBytes(__Fields.MAGIC_FISHEAD_STR);
+
+		public static readonly byte[] MAGIC_FISBONE_BYTES = System.Text.Encoding.ASCII.GetBytes(__Fields.MAGIC_FISBONE_STR);
+
 		[HideFromJava]
 		public static class __Fields
 		{

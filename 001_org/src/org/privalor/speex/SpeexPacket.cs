@@ -8,6 +8,8 @@ namespace org.privalor.speex
 	[Implements(new string[] { "org.privalor.ogg.OggStreamPacket" })]
 	public interface SpeexPacket : OggStreamPacket
 	{
+		public static readonly byte[] MAGIC_HEADER_BYTES = System.Text.Encoding.ASCII.GetBytes(__Fields.MAGIC_HEADER_STR);
+
 		[HideFromJava]
 		public static class __Fields
 		{

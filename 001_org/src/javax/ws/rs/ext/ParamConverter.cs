@@ -11,7 +11,7 @@ namespace javax.ws.rs.ext
 	/// Preserves the Java generic signature: one type parameter T bounded by Object.
 	/// </summary>
 	[Signature("<T:Ljava/lang/Object;>Ljava/lang/Object;")]
-	public interface ParamConverter
+	public partial interface ParamConverter
 	{
 		/// <summary>
 		/// Marker attribute nested in the interface, type-only and with no elements. Its public

@@ -6,6 +6,8 @@ namespace org.apache.maven.scm.command
 {
 	public interface Command
 	{
+		public static readonly string ROLE = typeof(Command).FullName;
+
 		[HideFromJava]
 		public static class __Fields
 		{

@@ -6,6 +6,8 @@ namespace org.apache.maven.scm.manager
 {
 	public interface ScmManager
 	{
+		public static readonly string ROLE = typeof(ScmManager).FullName;
+
 		[HideFromJava]
 		public static class __Fields
 		{

@@ -6,6 +6,8 @@ namespace org.apache.maven.scm.provider
 {
 	public interface ScmProvider
 	{
+		public static readonly string ROLE = typeof(ScmProvider).FullName;
+
 		[HideFromJava]
 		public static class __Fields
 		{

@@ -1,0 +1,18 @@
+// Stand-in for IKVM's IKVM.Attributes.SignatureAttribute: the Java generic signature of a type.
+using System;
+
+namespace IKVM.Attributes
+{
+    [AttributeUsage(AttributeTargets.All)]
+    public sealed class SignatureAttribute : Attribute
+    {
+        private readonly string signature;
+
+        public SignatureAttribute(string signature)
+        {
+            this.signature = signature;
+        }
+
+        public string Signature => signature;
+    }
+}
