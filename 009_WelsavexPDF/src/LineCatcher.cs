@@ -299,7 +299,8 @@ namespace Welsavex.PDF
                 {
                     orientation = 2;
 
-                    if (wrongWidth)
+                    // A box thick in both directions is no line, so it is dropped.
+                    if (!wrongWidth)
                     {
                         path.reset();
                         return;

@@ -17,7 +17,7 @@ namespace Welsavex.PDF
         private List<HocrPageModel> lstPages;
         public bool lineMatch;
         public double lastYVal;
-        private TextPosition prevText;
+        private TextPosition prevText, wordStartText;
         private int lineIndex;
         public System.Text.StringBuilder tWord = new StringBuilder(); // tWord is used for WordModel
         private List<WordData> lstWords = new List<WordData>(); //lstWords =Collection of Words in each lines
@@ -410,7 +410,7 @@ namespace Welsavex.PDF
                     StartWord(text, tChar);
                 }
 
-                if (text.getHeight() > wordHeight)
+                if (text.getHeightDir() > wordHeight)
                     wordHeight = text.getHeightDir();
             }
             else
@@ -439,6 +439,7 @@ namespace Welsavex.PDF
         private void StartWord(TextPosition text, string tChar)
         {
             tWord.Append(tChar);
+            wordStartText = text;
             wordXStart = text.getXDirAdj();
             wordYStart = text.getYDirAdj();
             wordLength += text.getWidthDirAdj();
@@ -454,7 +455,7 @@ namespace Welsavex.PDF
             {
                 DoSpecialCaseWord();
             }
-            word = tWord.ToString().Replace("[^\\x00-\\x7F]", "");
+            word = Regex.Replace(tWord.ToString(), "[^\\x00-\\x7F]", "");
             lastPart = word.Substring(word.LastIndexOf(' ') + 1);
             if (!string.IsNullOrEmpty(lastPart))
             {
@@ -473,13 +474,13 @@ namespace Welsavex.PDF
                         Word = word,
                         WordHeight = wordHeight,
                         WordLength = wordLength,
-                        FontName = text.getFont().getName(),
+                        FontName = wordStartText.getFont().getName(),
                         XCord = wordXStart,
                         LineID = lineIndex,
                         YCord = wordYStart,
                         XCord1 = wordXStart + wordLength,
                         YCord1 = wordYStart + wordHeight,
-                        FontSize = text.getFontSizeInPt(),
+                        FontSize = wordStartText.getFontSizeInPt(),
                         PageNumber = pageNo,
                         SpaceWidth = wordWidth,
                         WordID = wordID
