@@ -16,6 +16,9 @@ namespace Kingfisher.Model
     public class JobDefinitionModel : INotifyPropertyChanged, IDataErrorInfo
     {
         public DateTime DashboardDate { get; set; }
+        // Named so the job comparer skips it with the other dashboard fields.
+        string dashboardDateOfNextRun;
+        public string DashboardNextRunDate { get { return dashboardDateOfNextRun; } set { dashboardDateOfNextRun = value; } }
         public String DashboardOperation { get; set; }
 
         //job folder temp path under the sharepoint temp
@@ -172,6 +175,10 @@ namespace Kingfisher.Model
             }
             set
             {
+                if (value != null)
+                {
+                    value = value.Trim();
+                }
                 condtionName = value;
                 RaisePropertyChanged("condtionName");
             }
@@ -1658,6 +1665,9 @@ namespace Kingfisher.Model
                         {
                             result = "Select Temporary Folder.";
                         }
+                        break;
+
+                    case "TemplateFileLocation":
                         break;
 
                     case "TriggerFile":

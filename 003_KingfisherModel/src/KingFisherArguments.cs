@@ -135,6 +135,54 @@ namespace Kingfisher.Model
         public string LocationType { get; set; }
         public string JobID { get; set; }
 
+        // Engine settings copied from the job by KingfisherArguementHelper.
+        public bool activateMulthreaded { get; set; }
+        public bool enableParallelOperation { get; set; }
+        public string autoSplit { get; set; }
+        public string options { get; set; }
+        public int distribute { get; set; }
+        public int partsOfPage { get; set; }
+        public string pdffilepath { get; set; }
+        public bool csv { get; set; }
+        public bool ignorecaseFilters { get; set; }
+        public bool IncludeSubfolders { get; set; }
+        public string input { get; set; }
+        public string outputPath { get; set; }
+        public bool backup { get; set; }
+        public bool usePrefixBookmarkAsFile { get; set; }
+        public bool spliTchanage { get; set; }
+        public bool createFolderPerSourceFile { get; set; }
+        public bool engineMode0 { get; set; }
+        public bool engineMode1 { get; set; }
+        public bool engineMode2 { get; set; }
+        public string splitmode { get; set; }
+        public bool groupText { get; set; }
+        public string searchSource { get; set; }
+        public string wildcardSearchType { get; set; }
+        public string wordsToFind { get; set; }
+        public bool searchCaseSensitive { get; set; }
+        public bool createFilesByExtensions { get; set; }
+        public bool skipTextExtraction { get; set; }
+        public bool keepFirstPageOnly { get; set; }
+        public bool includeFilter { get; set; }
+        public bool noExtractionMarker { get; set; }
+        public bool removePagesBefore { get; set; }
+        public string extractMode { get; set; }
+        public string csvsepchar { get; set; }
+        public bool specifyTableByNumber { get; set; }
+        public int pagenum { get; set; }
+        public int tableSpace { get; set; }
+        public bool FilterLines { get; set; }
+        public bool AppendText { get; set; }
+        public bool RemoveEmptyPages { get; set; }
+        public bool DoNotExtractMultipleTexts { get; set; }
+        public int DeleteOnPage { get; set; }
+        public bool createSingleFileFromTables { get; set; }
+        public Mrz mrz { get; set; }
+        public bool UseConfigFile { get; set; }
+        public bool verbose { get; set; }
+        public StringBuilder MatchText { get; set; }
+
         /// <summary>
         /// Other reference members start null and must be set before use.
         /// </summary>
@@ -144,6 +192,7 @@ namespace Kingfisher.Model
             uploadFile = new UploadFileModel();
             SmartExtraction = new ObservableCollection<TextExtraction>();
             KingfisherLog = new StringBuilder();
+            MatchText = new StringBuilder();
         }
     }
 }

@@ -10,5 +10,6 @@ namespace Kingfisher.Model
         public string JobID { get; set; }
         public string LogFile { get; set; }
         public string LastRunDate { get; set; }
+        public string NextRunDate { get; set; }
     }
 }

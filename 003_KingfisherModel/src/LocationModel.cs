@@ -38,6 +38,8 @@ namespace Kingfisher.Model
 
         public bool IsInput { get; set; }
         public string HasLocations { get; set; }
+        public string DeleteOriginalDocument { get; set; }
+        public string SPEnvironment { get; set; }
 
         /// <summary>
         /// A shallow copy: the clone shares the string values and keeps subscribers of the

@@ -37,7 +37,8 @@ namespace Kingfisher.Model
         {
             ModelHelper g = new ModelHelper();
             string codeBase = Assembly.GetAssembly(g.GetType()).CodeBase.ToString();
-            string path = codeBase.Substring(codeBase.IndexOf("file:///") + 8);
+            // Keeps the leading "/" of a Unix path ("file:///opt/kf/bin/" gives "/opt/kf/bin/").
+            string path = codeBase.Substring(codeBase.IndexOf("file:///") + (Path.DirectorySeparatorChar == '/' ? 7 : 8));
             path = path.Substring(0, path.IndexOf("/bin/") + 5);
             return path;
         }

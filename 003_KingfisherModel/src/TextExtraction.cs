@@ -23,7 +23,8 @@ namespace Kingfisher.Model
         private bool selectMultipleLines;
         private bool removeKeywords;
         private bool multipleRegex;
-        private Rectangle textRectangle;
+        // Held as object: a field of a WPF type stops the class loading where WPF is absent (Mono).
+        private object textRectangle;
         private string barcodeFormat;
         private int? valueCount;
         private bool isInvoice;
@@ -142,7 +143,7 @@ namespace Kingfisher.Model
         {
             get
             {
-                return textRectangle;
+                return (Rectangle)textRectangle;
             }
 
             set

@@ -9,12 +9,14 @@ namespace Kingfisher.Model
     {
         public List<string> Results {get;set;}
         public string GUIText { get; set; }
+        public string PartialText { get; set; }
 
         public List<TextExtractionLog> ExtractionLog { get; set; }
 
         public TextExtractionResult()
         {
             GUIText = string.Empty;
+            PartialText = string.Empty;
             Results = new List<string>();
             ExtractionLog = new List<TextExtractionLog>();
         }
