@@ -7,7 +7,7 @@ internal class CachedColorMapper: HistogramMapper
     {
     }
 
-    internal override void Initialize()
+    internal override void Prepare()
     {
         _conversionArray=new byte[256,256,256];
         int r,g,b;
@@ -23,10 +23,10 @@ internal class CachedColorMapper: HistogramMapper
                 }
             }
         }
-        base.Initialize();
+        base.Prepare();
     }
 
-    internal override int ComputeWeight(byte red, byte green, byte blue)
+    internal override int FindNearestIndex(byte red, byte green, byte blue)
     {
         if(_conversionArray[red,green,blue]!=253)
         {
@@ -36,13 +36,13 @@ internal class CachedColorMapper: HistogramMapper
         // value.
         _paletteSize=20;
         // The index is narrowed to a byte, so only palette indices 0 to 255 can be stored.
-        byte result=(byte)this.a(red,green,blue);
+        byte result=(byte)this.FindClosest(red,green,blue);
         _conversionArray[red,green,blue]=result;
         return result;
     }
-    internal override void Cleanup()
+    internal override void Finish()
     {
         _conversionArray=null;
-        base.Cleanup();
+        base.Finish();
     }
 }

@@ -1,9 +1,9 @@
 /// <summary>
 /// Computes the weight of a color from the levels of its three components.
 /// </summary>
-internal class ColorWeightCalculator : ColorLookupBase
+internal class ColorWeightCalculator : ColorQuantizer
 {
-	internal override void Initialize()
+	internal override void Prepare()
 	{
 	}
 
@@ -36,14 +36,14 @@ internal class ColorWeightCalculator : ColorLookupBase
 		return 0;
 	}
 
-	internal override int ComputeWeight(byte red,byte green,byte blue)
+	internal override int FindNearestIndex(byte red,byte green,byte blue)
 	{
 		// This is a base-6 index from 0 to 215. Black (0,0,0) gives 5*36+5*6+5=215, and white
 		// gives 0.
 		return GetLevel(red)*36+GetLevel(green)*6+GetLevel(blue);
 	}
 
-	internal override void Cleanup()
+	internal override void Finish()
 	{
 	}
 }

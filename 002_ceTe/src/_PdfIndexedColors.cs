@@ -1,3 +1,4 @@
+#if RIVAL_COPY // rival copies of 005's RgbPixel and ColorQuantizer: not built
 //Represents an RGB color stored as byte values.
 internal struct RgbColor
 {
@@ -43,8 +44,9 @@ internal abstract class ColorLookupBase
     //Releases the colors when done.
     internal abstract void Cleanup();
 }
+#endif
 
-internal partial class HistogramMapper: ColorLookupBase
+internal partial class HistogramMapper: ColorQuantizer
 {
     internal int _paletteSize;
     private uint[] _indexedColors;
@@ -53,10 +55,10 @@ internal partial class HistogramMapper: ColorLookupBase
     private int _histMinLayerSize;
 
     /// <summary>
-    /// Only the arrays are released. Colors (the palette) is kept, so the mapper can be initialized
+    /// Only the arrays are released. Entries (the palette) is kept, so the mapper can be initialized
     /// again with the same palette.
     /// </summary>
-    internal override void Cleanup()
+    internal override void Finish()
     {
         _indexedColors=null;
         _redConversion=null;

@@ -151,7 +151,7 @@ internal unsafe partial class ColorHistogram {
 		box.minBlue = 255;
 		box.maxBlue = 0;
 
-		for ( int index = box.first; index < box.last; index++ ) {
+		for ( int index = box.first; index <= box.last; index++ ) {
 
 			int color = colorList[index];
 			byte red = (byte)color;

@@ -5,6 +5,12 @@ namespace ceTe.BelleTor.Rasterizer
     //Represents automatically generated palette.
     public class AutoPalette: Palette
     {
+        //Creates an automatic palette of up to 256 colours.
+        public AutoPalette()
+        {
+            this._maxPaletteSize=256;
+        }
+
         //Gets or sets the maximum palette size.
         public int MaxPaletteSize
         {

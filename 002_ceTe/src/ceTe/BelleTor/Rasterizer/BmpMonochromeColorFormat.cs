@@ -4,6 +4,14 @@ namespace ceTe.BelleTor.Rasterizer
     //Represents bmp monochrome color format.
     public class BmpMonochromeColorFormat: BmpColorFormat
     {
+        //Creates a bmp monochrome color format with the given dithering and the default black threshold.
+        public BmpMonochromeColorFormat(DitheringAlgorithm ditheringAlgorithm, int ditheringPercent)
+        {
+            this.DitheringAlgorithm=ditheringAlgorithm;
+            this.DitheringPercent=ditheringPercent;
+            this.BlackThreshold=ImageFormat.DefaultBlackThreshold;
+        }
+
         //Gets or sets the color dithering algorithm for bmp monochrome images.
         public DitheringAlgorithm DitheringAlgorithm
         {
@@ -58,10 +66,6 @@ namespace ceTe.BelleTor.Rasterizer
         {
             get { return BmpFormatKind.Monochrome;}
         }
-        /// <summary>
-        /// These fields are not initialized here. The threshold stays 0 unless it is set, and the
-        /// global DefaultBlackThreshold is not applied.
-        /// </summary>
         private DitheringAlgorithm _ditheringAlgorithm;//Stores the color dithering algorithm to be used.
         private int _ditheringPercent;//Stores the dithering percentage to be used.
         private int _blackThreshold;//Stores the black threshold.

@@ -5,6 +5,12 @@ namespace ceTe.BelleTor.Rasterizer
     public class DpiImageSize: ImageSize
     {
         private float _horizontalDpi;
+        //Creates a DPI-based image size.
+        public DpiImageSize(float horizontalDpi, float verticalDpi)
+        {
+            this.HorizontalDpi=horizontalDpi;
+            this.VerticalDpi=verticalDpi;
+        }
         //Gets or sets the image horizontal rezolution. The value must be greater than 0.
         public override float HorizontalDpi
         {

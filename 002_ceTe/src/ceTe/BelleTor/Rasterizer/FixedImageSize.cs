@@ -98,25 +98,23 @@ namespace ceTe.BelleTor.Rasterizer
             float sizeHeight=this._height;
             scaledHeight=this._verticalDpi*sizeHeight;
             UnitType unitType=this._unitType;
-            // Cm is divided by 25.4, so the size is effectively treated as millimetres. Example:
-            // 10 × 300 / 25.4 ≈ 118 px.
+            // Cm is divided by 2.54 centimetres per inch. Example: 10 × 300 / 2.54 ≈ 1181 px.
             if(unitType!=UnitType.Cm)
             {
                 if(unitType!=UnitType.Inch)
                 {
-                    // Point and any other unit are both divided by 72. Example: 612 pt at 150 dpi
+                    // Millimeter is divided by 25.4 and Point by 72. Example: 612 pt at 150 dpi
                     // gives 1275 px.
                     if(unitType!=UnitType.Point)
                     {
-                        return new PixelSize((int)(scaledWidth/72d+0.5), (int)(scaledHeight/72d+0.5));
+                        return new PixelSize((int)(scaledWidth/25.4+0.5), (int)(scaledHeight/25.4+0.5));
                     }
                     return new PixelSize((int)(scaledWidth/72d+0.5), (int)(scaledHeight/72d+0.5));
                 }
                 // Inch needs no divisor. Example: 8.5 in at 100 dpi gives 850 px.
                 return new PixelSize((int)(scaledWidth+0.5), (int)(scaledHeight+0.5));
             }
-            // 25.399999618530273 is 25.4 rounded to float precision.
-            return new PixelSize((int)(scaledWidth/25.399999618530273+0.5), (int)(scaledHeight/25.399999618530273+0.5));
+            return new PixelSize((int)(scaledWidth/2.54+0.5), (int)(scaledHeight/2.54+0.5));
         }
     }
 }

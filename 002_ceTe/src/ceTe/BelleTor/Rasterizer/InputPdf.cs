@@ -6,7 +6,7 @@ using System.Runtime.ExceptionServices;
 namespace ceTe.BelleTor.Rasterizer
 {
     //Input PDF Wrapper
-    public class InputPdf: IDisposable
+    public partial class InputPdf: IDisposable
     {
         private static bool _initOnce = true;
 
@@ -43,7 +43,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_author == null)
                 {
-                    _author = Engine.a(_fileData, "Author");
+                    _author = Engine.GetMetaDataText(_fileData, "Author");
                 }
                 return _author;
             }
@@ -57,7 +57,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_creator == null)
                 {
-                    _creator = Engine.a(_fileData, "Creator");
+                    _creator = Engine.GetMetaDataText(_fileData, "Creator");
                 }
                 return _creator;
             }
@@ -71,7 +71,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_keywords == null)
                 {
-                    _keywords = Engine.a(_fileData, "Keywords");
+                    _keywords = Engine.GetMetaDataText(_fileData, "Keywords");
                 }
                 return _keywords;
             }
@@ -85,7 +85,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_producer == null)
                 {
-                    _producer = Engine.a(_fileData, "Producer");
+                    _producer = Engine.GetMetaDataText(_fileData, "Producer");
                 }
                 return _producer;
             }
@@ -99,7 +99,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_subject == null)
                 {
-                    _subject = Engine.a(_fileData, "Subject");
+                    _subject = Engine.GetMetaDataText(_fileData, "Subject");
                 }
                 return _subject;
             }
@@ -113,7 +113,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (_title == null)
                 {
-                    _title = Engine.a(_fileData, "Title");
+                    _title = Engine.GetMetaDataText(_fileData, "Title");
                 }
                 return _title;
             }
@@ -190,7 +190,8 @@ namespace ceTe.BelleTor.Rasterizer
             }
             if (_fileData != null)
             {
-                Module1.j(_pdfFile);
+                Engine.CloseDocument(_fileData);
+                Module1.FreeDocument(_pdfFile);
                 _fileData = (void*)0;
             }
             {
@@ -199,7 +200,6 @@ namespace ceTe.BelleTor.Rasterizer
                 var pdfium = this.Engine;
                 if (pdfium != null)
                 {
-                    pdfium.a(_fileData);
                     if (Engine as IDisposable != null)
                     {
                         ((IDisposable)Engine).Dispose();

@@ -15,7 +15,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if(this._width==null)
                 {
-                    this._width=this._pdfDocument.Engine.d(this.PageHandle);
+                    this._width=this._pdfDocument.Engine.GetPageWidth(this.PageHandle);
                 }
                 return this._width.Value;
             }
@@ -27,7 +27,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if(this._height==null)
                 {
-                    this._height=this._pdfDocument.Engine.c(this.PageHandle);
+                    this._height=this._pdfDocument.Engine.GetPageHeight(this.PageHandle);
                 }
                 return this._height.Value;
             }
@@ -57,7 +57,7 @@ namespace ceTe.BelleTor.Rasterizer
                 if(this._pdfPage == null)
                 {
                     //Lazy loading
-                    void* pdfPage=this._pdfDocument.Engine.a(this._pdfadress,this._pageNumber);
+                    void* pdfPage=this._pdfDocument.Engine.LoadPage(this._pdfadress,this._pageNumber);
                     this._pdfPage=pdfPage;
                     if(pdfPage==null)
                     {
@@ -80,7 +80,7 @@ namespace ceTe.BelleTor.Rasterizer
             void* pdfPage=_pdfPage;
             if(pdfPage!=null)
             {
-                this._pdfDocument.Engine.f(pdfPage);
+                this._pdfDocument.Engine.ClosePage(pdfPage);
                 // Cleared so that a repeated dispose does not close the page twice.
                 this._pdfPage=(void*)0;
             }

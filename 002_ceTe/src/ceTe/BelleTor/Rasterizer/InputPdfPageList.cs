@@ -92,7 +92,7 @@ namespace ceTe.BelleTor.Rasterizer
 			this.m_inputPdf = inputPdf;
 			// One slot per page reported by the engine; each slot stays null until the indexer
 			// first reads it.
-			this.m_pages = new InputPdfPage[inputPdf.Engine.GetPageCount(inputPdf.NativeHandle)];
+			this.m_pages = new InputPdfPage[inputPdf.Engine.GetPageCount(inputPdf.DocumentHandle)];
 		}
 
 		/// <summary>

@@ -55,7 +55,7 @@ namespace ceTe.BelleTor.Rasterizer
 			}
 		}
 
-		internal override int Bits
+		internal override int ChannelCount
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace ceTe.BelleTor.Rasterizer
 			}
 		}
 		
-		internal override int ComponentCount
+		internal override int ColorMode
 		{
 			get
 			{
@@ -95,7 +95,7 @@ namespace ceTe.BelleTor.Rasterizer
 			}
 		}
 
-		internal override ImageFormatKind Kind
+		internal override ImageFormatKind FormatKind
 		{
 			get
 			{

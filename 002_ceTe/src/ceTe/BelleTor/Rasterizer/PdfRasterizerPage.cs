@@ -26,11 +26,11 @@ namespace ceTe.BelleTor.Rasterizer
 			// copy and editing its entries alone has no effect on the image.
 			ColorPalette colorPalette=image.Palette;
 
-			// Entry count follows the image's palette, so PaletteData._Deleted must have at least
+			// Entry count follows the image's palette, so PaletteData.Grayscale must have at least
 			// that many entries; 256 for an 8bpp image.
 			for(int counter=0;counter<colorPalette.Entries.Length;counter++)
 			{
-				colorPalette.Entries[counter]=PaletteData._Deleted[counter];
+				colorPalette.Entries[counter]=PaletteData.Grayscale[counter];
 			}
 
 			image.Palette=colorPalette;
@@ -74,19 +74,19 @@ namespace ceTe.BelleTor.Rasterizer
 			BitmapData colorImageBitmapData=colorImage.LockBits(rectangle,ImageLockMode.ReadOnly,currentPixelFormat);
 			BitmapData monochromeBitmapData=monochromeImage.LockBits(rectangle,ImageLockMode.WriteOnly,PixelFormat.Format1bppIndexed);
 
-			// None selects plain thresholding by ditheringPercentage, Bayer selects the ordered
-			// tables, and any other value uses Floyd-Steinberg with blackThreshold.
+			// None selects plain thresholding by blackThreshold, Bayer selects the ordered
+			// tables, and any other value uses Floyd-Steinberg by ditheringPercentage.
 			if(antiAliasing==DitheringAlgorithm.None)
 			{
-				ColorMath.convertUsingNormalMethod(colorImageBitmapData,monochromeBitmapData,ditheringPercentage,width,height);
+				BitmapDithering.PackMonochromeRows(colorImageBitmapData,monochromeBitmapData,width,height,blackThreshold);
 			}
 			else if(antiAliasing==DitheringAlgorithm.Bayer)
 			{
-				BayerDitherTables.convertUsingFloydAndBayerMethod(colorImageBitmapData,monochromeBitmapData,ditheringPercentage,width,height);
+				BitmapDithering.BayerDither(colorImageBitmapData,monochromeBitmapData,ditheringPercentage,width,height);
 			}
 			else
 			{
-				ColorMath.convertUsingFloydAndSteinbergMethod(colorImageBitmapData,monochromeBitmapData,width,height,blackThreshold);
+				BitmapDithering.SerpentineDither(colorImageBitmapData,monochromeBitmapData,ditheringPercentage,width,height);
 			}
 
 			// Both images are unlocked before the source is disposed; disposing a locked bitmap

@@ -76,6 +76,11 @@ namespace ceTe.BelleTor.Rasterizer
             get{ return new TiffIndexedColorFormat();}
         }
 
+        internal abstract TiffColorType ColorType
+        {
+            get;
+        }
+
         /// <summary>
         /// LZW is the default. Subclasses override this to pick another compression.
         /// </summary>

@@ -8,7 +8,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Selects the grayscale PNG colour type.
 		/// </summary>
-		internal override PngColorType _Deleted
+		internal override PngColorType ColorType
 		{
 			get
 			{

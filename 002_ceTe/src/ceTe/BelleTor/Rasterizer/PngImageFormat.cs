@@ -47,7 +47,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// for 32bpp, 1 for 8bpp indexed. Keep this switch in step with OutputPixelFormat when
 		/// adding a color type.
 		/// </summary>
-		internal override int Bits
+		internal override int ChannelCount
 		{
 			get
 			{
@@ -111,7 +111,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// Rgb and Monochrome share one value, as do Indexed and Grayscale; unmatched types get the
 		/// Rgb value.
 		/// </summary>
-		internal override int ComponentCount
+		internal override int ColorMode
 		{
 			get
 			{
@@ -150,7 +150,7 @@ namespace ceTe.BelleTor.Rasterizer
 			}
 		}
 
-		internal override ImageFormatKind Kind
+		internal override ImageFormatKind FormatKind
 		{
 			get
 			{

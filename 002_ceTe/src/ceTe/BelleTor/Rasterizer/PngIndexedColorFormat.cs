@@ -69,7 +69,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Tells the encoder to use the indexed PNG colour type.
 		/// </summary>
-		internal override PngColorType _Deleted
+		internal override PngColorType ColorType
 		{
 			get
 			{

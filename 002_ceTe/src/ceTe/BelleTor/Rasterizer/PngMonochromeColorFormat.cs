@@ -10,6 +10,16 @@ namespace ceTe.BelleTor.Rasterizer
 		int blackThreshold;
 
 		/// <summary>
+		/// Creates a monochrome color format with the given dithering and the default black threshold.
+		/// </summary>
+		public PngMonochromeColorFormat(DitheringAlgorithm ditheringAlgorithm, int ditheringPercent)
+		{
+			DitheringAlgorithm=ditheringAlgorithm;
+			DitheringPercent=ditheringPercent;
+			BlackThreshold=ImageFormat.DefaultBlackThreshold;
+		}
+
+		/// <summary>
 		/// Gets or sets dithering algorithm.
 		/// </summary>
 		public DitheringAlgorithm DitheringAlgorithm
@@ -76,7 +86,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Selects the monochrome PNG colour type.
 		/// </summary>
-		internal override PngColorType _Deleted
+		internal override PngColorType ColorType
 		{
 			get
 			{

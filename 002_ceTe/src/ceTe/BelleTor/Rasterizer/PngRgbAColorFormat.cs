@@ -8,11 +8,11 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Selects the RGBA PNG colour type.
 		/// </summary>
-		internal override PngColorType _Deleted
+		internal override PngColorType ColorType
 		{
 			get
 			{
-				return PngColorType.RgbA;
+				return PngColorType.Argb;
 			}
 		}
 	}

@@ -35,6 +35,58 @@ namespace ceTe.BelleTor.Rasterizer
 				this.m_colorFormat = value;
 			}
 		}
+		internal override int ChannelCount
+		{
+			get
+			{
+				switch (m_colorFormat.ColorType)
+				{
+					case TiffColorType.Rgb:
+						return 3;
+					case TiffColorType.RgbA:
+						return 4;
+				}
+				return 1;
+			}
+		}
+
+		internal override PixelFormat OutputPixelFormat
+		{
+			get
+			{
+				switch (m_colorFormat.ColorType)
+				{
+					case TiffColorType.Rgb:
+						return PixelFormat.Format24bppRgb;
+					case TiffColorType.RgbA:
+						return PixelFormat.Format32bppArgb;
+				}
+				return PixelFormat.Format8bppIndexed;
+			}
+		}
+
+		internal override int ColorMode
+		{
+			get
+			{
+				switch (m_colorFormat.ColorType)
+				{
+					case TiffColorType.Rgb:
+						return 2;
+					case TiffColorType.RgbA:
+						return 4;
+				}
+				return 1;
+			}
+		}
+
+		internal override EncoderParameters CreateEncoderParameters()
+		{
+			EncoderParameters encoderParameters = new EncoderParameters(1);
+			encoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)m_colorFormat.Compression);
+			return encoderParameters;
+		}
+
 		///<exclude/>
 		internal override string MimeType
 		{
@@ -47,7 +99,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Always Tiff, whatever color format is set.
 		/// </summary>
-		internal override ImageFormatKind Kind
+		internal override ImageFormatKind FormatKind
 		{
 			get
 			{

@@ -69,7 +69,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Selects the indexed TIFF colour type.
 		/// </summary>
-		internal override TiffColorType _Deleted
+		internal override TiffColorType ColorType
 		{
 			get
 			{

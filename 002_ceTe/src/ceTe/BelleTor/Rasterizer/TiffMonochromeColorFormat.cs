@@ -19,6 +19,18 @@ namespace ceTe.BelleTor.Rasterizer
 		private int m_blackThreshold;
 
 		/// <summary>
+		/// Creates a monochrome TIFF color format with the given CCITT compression and the
+		/// documented defaults: Floyd-Steinberg, 100 percent, black threshold 128.
+		/// </summary>
+		public TiffMonochromeColorFormat(TiffMonochromeCompressionType compressionType)
+		{
+			this.m_compressionType = compressionType;
+			this.m_dirtheringAlgorithm = DitheringAlgorithm.FloydSteinberg;
+			this.m_ditheringPercent = 100;
+			this.m_blackThreshold = 128;
+		}
+
+		/// <summary>
 		/// Specifies the dithering algorithm type.
 		/// </summary>
 		/// <value>
@@ -122,7 +134,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Only CcitGroup4 maps to CCITT4; every other enum value falls back to CCITT3.
 		/// </summary>
-		internal override EncoderValue CompressionValue
+		internal override EncoderValue Compression
 		{
 			get
 			{

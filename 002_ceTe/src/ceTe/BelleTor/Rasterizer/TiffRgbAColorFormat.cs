@@ -8,7 +8,7 @@ namespace ceTe.BelleTor.Rasterizer
 		/// <summary>
 		/// Selects the RGBA TIFF colour type.
 		/// </summary>
-		internal override TiffColorType _Deleted
+		internal override TiffColorType ColorType
 		{
 			get
 			{

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 
+#if RIVAL_COPY // rival copies of 002's InputPdf, Attachment, Palette, PdfRasterizerException, AutoPalette: not built
 namespace ceTe.BelleTor.Rasterizer
 {
     /// <summary>Provides access to a PDF document.</summary>
@@ -354,6 +355,7 @@ namespace ceTe.BelleTor.Rasterizer
 
     }
 }
+#endif
 
 #region Palette-related structures.
 
@@ -376,6 +378,16 @@ internal struct RgbPixel
         get { return rgbBlue; }
         set { rgbBlue = value; }
     }
+
+    internal byte Green
+    {
+        get { return rgbGreen; }
+    }
+
+    internal byte Red
+    {
+        get { return rgbRed; }
+    }
 }
 
 /// <summary>A class that holds <see cref="RgbPixel"/> palette entries, along with methods to quantize images based on a generated color palette.</summary>
@@ -394,6 +406,7 @@ internal abstract class ColorQuantizer
 }
 #endregion
 
+#if RIVAL_COPY // rival copies of 002's ImageFormat and colour formats: not built
 namespace ceTe.BelleTor.Rasterizer
 {
     /// <summary>An abstact class that defines the pixel format to output in a BMP.</summary>
@@ -630,6 +643,7 @@ namespace ceTe.BelleTor.Rasterizer
         #endregion //Utility Methods
     };
 }
+#endif
 
 internal abstract partial class BitmapDithering
 {
