@@ -52,12 +52,12 @@ namespace Welsavex.PDF
         }
 
         /// <summary>
-        /// The hOCR lines of a whole page, counted from 1.
+        /// The hOCR lines of the whole page at a zero-based index.
         /// </summary>
-        public HocrPageModel GetHOCRPage(int pageNumber)
+        public HocrPageModel GetHOCRPage(int pageIndex)
         {
-            var box = PDDocument.getPage(pageNumber - 1).getCropBox();
-            return PDFHocrArea.GetHordForPage(PDDocument, pageNumber - 1, new List<double> { 0, 0, box.getWidth(), box.getHeight() });
+            var box = PDDocument.getPage(pageIndex).getCropBox();
+            return PDFHocrArea.GetHordForPage(PDDocument, pageIndex, new List<double> { 0, 0, box.getWidth(), box.getHeight() });
         }
 
         /// <summary>

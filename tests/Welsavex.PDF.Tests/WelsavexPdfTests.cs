@@ -77,7 +77,7 @@ namespace Welsavex.PDF.Tests
         {
             var doc = new PDFDocument(InvoicePdf());
 
-            HocrPageModel page = doc.GetHOCRPage(1);
+            HocrPageModel page = doc.GetHOCRPage(0);
 
             Assert.Equal(3, page.Lines.Count);
             Assert.Equal(new[] { "Total", "Caf", "99.50" }, page.Lines[1].Words.Select(w => w.Word));
@@ -124,7 +124,7 @@ namespace Welsavex.PDF.Tests
 
             stamper.StampTextAsString("PAID", 100, 300, 1);
 
-            HocrPageModel page = new PDFDocument(stamped).GetHOCRPage(1);
+            HocrPageModel page = new PDFDocument(stamped).GetHOCRPage(0);
             Assert.Equal(new[] { "Original", "PAID" }, page.Lines.Select(l => l.Text));
             WordData paid = page.Lines[1].Words.Single();
             Assert.Equal((100d, 792d - 300d, "Times-Bold", 20f), (Math.Round(paid.XCord, 1), Math.Round(paid.YCord, 1), paid.FontName, paid.FontSize));

@@ -36,16 +36,16 @@ namespace Kingfisher.Common.GUITexextraction
         /// keeps ownership. A failure inside returns whatever finalResult holds at that point
         /// instead of throwing, which is often an empty result.
         /// </summary>
-        public static TextExtractionResult GetTextByAreaBackend(org.apache.pdfbox.pdmodel.PDDocument document, int pageNumber, TextExtraction textExtract, KingFisherArguements kingFisher, LogHelper log)
+        public static TextExtractionResult GetTextByAreaBackend(org.apache.pdfbox.pdmodel.PDDocument document, int pageNumber, TextExtraction textExtract, KingFisherArguments kingFisher, LogHelper log)
         {
             string page = "";
             TextExtractionResult finalResult = new TextExtractionResult();
             try
             {
                 page = string.Empty;
-                string extractionModelString = textExtract.ExtractionModelString; //Expression to find
-                string JobDefPageModelString = textExtract.PageModelString;
-                List<float> rectRegion = ImageCroppingHelper.ConvertRectToDouble(textExtract.Rectangle);
+                string extractionModelString = textExtract.Expression; //Expression to find
+                string JobDefPageModelString = textExtract.Format;
+                List<float> rectRegion = ImageCroppingHelper.ConvertRectToDouble(textExtract.Location);
                 TextRefiner textRefiner = new TextRefiner();
                 List<TextExtractionLog> inputLog = new List<TextExtractionLog>();
                 if (rectRegion != null && rectRegion.Count > 0)
@@ -56,20 +56,20 @@ namespace Kingfisher.Common.GUITexextraction
                     {
                         if (kingFisher.verbose == true)
                         {
-                            KingfisherHelper.UpdateKingfisherLog("Initial Region = " + textExtract.Rectangle);
+                            KingfisherHelper.UpdateKingfisherLog("Initial Region = " + textExtract.Location);
                             KingfisherHelper.UpdateKingfisherLog("New Region " + string.Join(",", rectRegion));
                         }
                     }
                     else
                     {
-                        log.AppendDebug("Initial Region = " + textExtract.Rectangle);
+                        log.AppendDebug("Initial Region = " + textExtract.Location);
                         log.AppendDebug("New Region " + string.Join(",", rectRegion));
                     }
                 }
                 // A rectangle starting with "all" or containing "nan" (compared in lower case)
                 // means the whole page, so it takes the full-page branch even if it parsed into
                 // numbers.
-                if (rectRegion != null && (!textExtract.Rectangle.ToLower().StartsWith("all") && !textExtract.Rectangle.ToLower().Contains("nan")))
+                if (rectRegion != null && (!textExtract.Location.ToLower().StartsWith("all") && !textExtract.Location.ToLower().Contains("nan")))
                 {
                     #region Page Rotation
                     List<double> region = new List<double>();
@@ -219,7 +219,7 @@ namespace Kingfisher.Common.GUITexextraction
                 {
                     if (finalResult.PartialText.IsNullOrEmpty())
                     {
-                        finalResult.Logs.Add(new TextExtractionLog()
+                        finalResult.ExtractionLog.Add(new TextExtractionLog()
                         {
                             LogTask = "No Text Extracted for Expression {0}".FormatString(extractionModelString),
                             LogText = string.Empty
@@ -227,7 +227,7 @@ namespace Kingfisher.Common.GUITexextraction
                     }
                     else
                     {
-                        finalResult.Logs.Add(new TextExtractionLog()
+                        finalResult.ExtractionLog.Add(new TextExtractionLog()
                         {
                             LogTask = "Text Extracted for Expression {0}".FormatString(extractionModelString),
                             LogText = page
@@ -253,7 +253,7 @@ namespace Kingfisher.Common.GUITexextraction
                 {
                     string match_text = kingFisher.MatchText.ToString();
                     kingFisher.MatchText.Clear();
-                    finalResult.Logs.Add(new TextExtractionLog()
+                    finalResult.ExtractionLog.Add(new TextExtractionLog()
                     {
                         LogTask = "Text Match",
                         LogText = match_text
@@ -288,18 +288,18 @@ namespace Kingfisher.Common.GUITexextraction
         /// Rectangle string on textExtract is still checked for "all" or "nan". Opens its own
         /// document and closes it before matching.
         /// </summary>
-        public static TextExtractionResult GetTextByAreaUI(string filename, List<float> region, int pageNumber, TextExtraction textExtract, JobDefinationModel jobDef)
+        public static TextExtractionResult GetTextByAreaUI(string filename, List<float> region, int pageNumber, TextExtraction textExtract, JobDefinitionModel jobDef)
         {
             string page = "";
             TextExtractionResult finalResult = new TextExtractionResult();
             try
             {
                 page = string.Empty;
-                string extractionModelString = textExtract.ExtractionModelString; //Expression to find
+                string extractionModelString = textExtract.Expression; //Expression to find
 
                 TextRefiner textRefiner = new TextRefiner();
                 List<TextExtractionLog> inputLog = new List<TextExtractionLog>();
-                string JobDefPageModelString = textExtract.PageModelString;
+                string JobDefPageModelString = textExtract.Format;
                 Welsavex.PDF.PDFDocument thisDoc = new Welsavex.PDF.PDFDocument(filename, "kingfisher");
                 HocrPageModel page_hocr = new HocrPageModel();
                 org.apache.pdfbox.pdmodel.PDDocument document = thisDoc.PDDocument;
@@ -309,7 +309,7 @@ namespace Kingfisher.Common.GUITexextraction
                 {
                     KingfisherHelper.UpdateKingfisherLog("Error: Document is encrypted with a password.");
                 }
-                if (region != null && (!textExtract.Rectangle.ToLower().StartsWith("all") && !textExtract.Rectangle.ToLower().Contains("nan")))
+                if (region != null && (!textExtract.Location.ToLower().StartsWith("all") && !textExtract.Location.ToLower().Contains("nan")))
                 {
                     List<double> rectRegion = new List<double>();
 
@@ -379,7 +379,7 @@ namespace Kingfisher.Common.GUITexextraction
                     page = stripper.getText(doct);
                     stripper = null;
                     if (doct != null) doct.close();
-                    page_hocr = thisDoc.GetHOCRPage(pageNumber);
+                    page_hocr = thisDoc.GetHOCRPage(pageNumber - 1);
                 }
                 // The document is closed before expression matching, so nothing below may touch
                 // document, uniPage or thisDoc pages.
@@ -388,21 +388,21 @@ namespace Kingfisher.Common.GUITexextraction
                 GC.Collect();
                 // A fresh argument set built from the job definition stands in for the back-end
                 // arguments, so the editor matches with the same settings the job will use.
-                KingFisherArguements kingFisherBackend = new KingFisherArguements();
+                KingFisherArguments kingFisherBackend = new KingFisherArguments();
                 KingfisherArguementHelper.AssingParametersToServer(jobDef, kingFisherBackend);
-                var extractionModels = kingFisherBackend.PageLevelModels.Select(t => t.ExtractionModelString).ToList();
+                var extractionModels = kingFisherBackend.SmartExtraction.Select(t => t.Expression).ToList();
                 // For "smartextract" jobs only the plain text is matched. Other job types also
                 // pass the hOCR page and the page-level expression list.
-                if (jobDef.JobType.Equals("smartextract"))
+                if (jobDef.Operation.Equals("smartextract"))
                 {
                     finalResult = TextExpressionsHelper.FindTextExpression(page, textExtract, kingFisherBackend);
                 }                
                 else
                 {
                     finalResult = TextExpressionsHelper.FindTextExpression(page, textExtract, kingFisherBackend, page_hocr, extractionModels);
-                    // OriginalText is rebuilt from the matched lines joined with "\n", replacing
+                    // GUIText is rebuilt from the matched lines joined with "\n", replacing
                     // whatever the helper set.
-                    finalResult.OriginalText = string.Join("\n", finalResult.Lines);
+                    finalResult.GUIText = string.Join("\n", finalResult.Results);
                 }
                 return finalResult;
             }
@@ -419,32 +419,32 @@ namespace Kingfisher.Common.GUITexextraction
         /// matching. Otherwise it follows the same steps as the back-end method, minus the result
         /// logs and the MatchText handling.
         /// </summary>
-        public static TextExtractionResult GetTextByArea(string filename, int pageNumber, TextExtraction textExtract, KingFisherArguements kingFisher, LogHelper log)
+        public static TextExtractionResult GetTextByArea(string filename, int pageNumber, TextExtraction textExtract, KingFisherArguments kingFisher, LogHelper log)
         {
             string page;
             TextExtractionResult finalResult = new TextExtractionResult();
             try
             {
                 page = string.Empty;
-                string extractionModelString = textExtract.ExtractionModelString; //Expression to find
-                string JobDefPageModelString = textExtract.PageModelString;
+                string extractionModelString = textExtract.Expression; //Expression to find
+                string JobDefPageModelString = textExtract.Format;
                 TextRefiner textRefiner = new TextRefiner();
                 List<TextExtractionLog> inputLog = new List<TextExtractionLog>();
 
-                List<float> rectRegion = ImageCroppingHelper.ConvertRectToDouble(textExtract.Rectangle);
+                List<float> rectRegion = ImageCroppingHelper.ConvertRectToDouble(textExtract.Location);
                 if (rectRegion != null && rectRegion.Count > 0)
                 {
                     if (log == null)
                     {
                         if (kingFisher.verbose == true)
                         {
-                            KingfisherHelper.UpdateKingfisherLog("Initial Region = " + textExtract.Rectangle);
+                            KingfisherHelper.UpdateKingfisherLog("Initial Region = " + textExtract.Location);
                             KingfisherHelper.UpdateKingfisherLog("New Region " + string.Join(",", rectRegion));
                         }
                     }
                     else
                     {
-                        log.AppendDebug("Initial Region = " + textExtract.Rectangle);
+                        log.AppendDebug("Initial Region = " + textExtract.Location);
                         log.AppendDebug("New Region " + string.Join(",", rectRegion));
                     }
                 }
@@ -454,7 +454,7 @@ namespace Kingfisher.Common.GUITexextraction
                 {
                     KingfisherHelper.UpdateKingfisherLog("Error: Document is encrypted with a password.");
                 }
-                if (rectRegion != null && (!textExtract.Rectangle.ToLower().StartsWith("all") && !textExtract.Rectangle.ToLower().Contains("nan")))
+                if (rectRegion != null && (!textExtract.Location.ToLower().StartsWith("all") && !textExtract.Location.ToLower().Contains("nan")))
                 {
                     #region Page Rotation
                     List<double> region = new List<double>();

@@ -43,8 +43,8 @@ namespace Kingfisher.Common.Logger
             appender.Close();
         }
         /// <summary>
-        /// Builds and activates a size-rolling file appender that writes the bare message with no
-        /// timestamp or level.
+        /// Builds and activates a size-rolling file appender that writes the bare message, one a
+        /// line, with no timestamp or level.
         /// </summary>
         public static IAppender CreateFileAppender(string name, string fileName, bool isNewFile, bool debug)
         {
@@ -63,7 +63,7 @@ namespace Kingfisher.Common.Logger
             appender.MaxSizeRollBackups = 0;
 
             PatternLayout patternLayout = new PatternLayout();
-            patternLayout.ConversionPattern = "%message";
+            patternLayout.ConversionPattern = "%message%newline";
 
 
             // Debug jobs record every level; others drop Debug and below.

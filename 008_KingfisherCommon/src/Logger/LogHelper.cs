@@ -24,12 +24,13 @@ namespace Kingfisher.Common.Logger
         public LogHelper(string filePath)
         {
             this._LogFilePath = filePath;
+            this._Name = filePath;
         }
 
         /// <summary>
         /// Returns false instead of throwing; failures are reported to the shared Kingfisher log.
         /// </summary>
-        public bool Create(bool isNewFile,JobDefinationModel jobDefination)
+        public bool Create(bool isNewFile,JobDefinitionModel jobDefination)
         {
             bool logCreated = false;
             KingfisherHelper.UpdateKingfisherLog("Creating Mutex");
@@ -51,9 +52,8 @@ namespace Kingfisher.Common.Logger
                         if (File.Exists(this._LogFilePath))
                         {
                             KingfisherHelper.UpdateKingfisherLog("Log file exists, setting logger up.");
-                            // The appender name comes from _Name, which is still empty at this
-                            // point.
-                            _appender = Log4NetHelper.CreateFileAppender(_Name, this._LogFilePath, isNewFile, jobDefination.DebugRunning);
+                            // The appender is named after the file path, like its logger.
+                            _appender = Log4NetHelper.CreateFileAppender(_Name, this._LogFilePath, isNewFile, jobDefination.Debug);
                             // The logger is named after the file path, so each log file gets its
                             // own logger.
                             Log4NetHelper.AddAppender(_LogFilePath, _appender);

@@ -7,6 +7,6 @@ namespace Kingfisher.Common.State
     /// </summary>
     public static class JobDefinationState
     {
-        public static List<JobDefinationModel> SavedJobs = new List<JobDefinationModel>();
+        public static List<JobDefinitionModel> SavedJobs = new List<JobDefinitionModel>();
     }
 }

@@ -13,7 +13,7 @@ namespace Kingfisher.Common.Helpers.Arguements
         /// Copies job settings onto the engine arguments; later assignments below override earlier
         /// ones for the same field.
         /// </summary>
-        public static void AssingParametersToServer(JobDefinationModel job, KingFisherArguements kingFisher)
+        public static void AssingParametersToServer(JobDefinitionModel job, KingFisherArguments kingFisher)
        {
             kingFisher.activateMulthreaded = job.GetUseLocalLog();
             kingFisher.enableParallelOperation = job.GetParallelOperation();
@@ -57,7 +57,7 @@ namespace Kingfisher.Common.Helpers.Arguements
                 kingFisher.outputPath = job.JobDestination.LocationPath;
             }
           
-            kingFisher.outputFileMask = job.JobMetadata.FileName;
+            kingFisher.outputFileMask = job.OutputNameMask;
             kingFisher.backup = job.JobSource.DeleteOriginalDocument.ParseToBool();
             kingFisher.usePrefixBookmarkAsFile = job.GetUseExtractPrefixForFileName();
             kingFisher.spliTchanage = job.GetJobType().ToLower().Trim() == "splitchange";
@@ -71,8 +71,8 @@ namespace Kingfisher.Common.Helpers.Arguements
             kingFisher.groupText = job.GetBufferText().ToLower().Trim() == "true";// group text enabled or disabled
            
             // -1 marks an unset page bound, so FromPage and ToPage are never null.
-            kingFisher.FromPage = !job.JobSource.ExtractFrom.HasValue ? -1 : job.JobSource.ExtractFrom.Value;
-            kingFisher.ToPage = !job.JobSource.ExtractTill.HasValue ? -1: job.JobSource.ExtractTill.Value;
+            kingFisher.FromPage = !job.FromPage.HasValue ? -1 : job.FromPage.Value;
+            kingFisher.ToPage = !job.ToPage.HasValue ? -1: job.ToPage.Value;
             kingFisher.searchSource = job.GetSearchInOptions();//searchInOptions
             kingFisher.wildcardSearchType = job.GetWildCardSearchType();//wildcardSearchType
             kingFisher.wordsToFind = job.GetWordsToFind();
@@ -82,7 +82,7 @@ namespace Kingfisher.Common.Helpers.Arguements
             kingFisher.keepFirstPageOnly = job.GetKeepFirstPageofFirstDocument(); //keepfirstpage
             kingFisher.partsOfPage = job.GetNumberOfPartsToSplitPagesInto().ParseToInt();
             kingFisher.includeFilter = job.GetIncludeFilterPages();
-            kingFisher.removeHidenText = job.GetRemovedSkippedHiddenText();
+            kingFisher.removeHiddenText = job.GetRemovedSkippedHiddenText();
             kingFisher.wildcardSearchType = job.GetWildCardSearchType();
             kingFisher.noExtractionMarker = job.GetCreatedFileForNonTextExtractedFiles();
             kingFisher.removePagesBefore = (job.GetRemovePageBeforePagesFound() == 1);
@@ -95,7 +95,7 @@ namespace Kingfisher.Common.Helpers.Arguements
             kingFisher.specifyTableByNumber = job.GetFindInMulipleTablesOnPage();
             kingFisher.pagenum = job.GetFindTableOnPage();
             kingFisher.tableSpace = job.GetTableSpace();
-            kingFisher.tableBreak = job.GetTableBreak();
+            kingFisher.TableBreak = job.GetTableBreak();
             kingFisher.FilterLines = job.GetFilterLines();
             kingFisher.AppendText = job.GetAppendText();
             kingFisher.RemoveEmptyPages = job.GetRemoveEmptyPages();
@@ -103,11 +103,11 @@ namespace Kingfisher.Common.Helpers.Arguements
             try
             {
                 // A DPI that fails to parse falls back to -1.
-                kingFisher.ImageDPI = job.GetConvertToTiffDPI().ParseToInt();
+                kingFisher.ConvertToTiffDPI = job.GetConvertToTiffDPI().ParseToInt();
             }
             catch (Exception)
             {
-                kingFisher.ImageDPI = -1;
+                kingFisher.ConvertToTiffDPI = -1;
             }
             try
             {
@@ -129,16 +129,16 @@ namespace Kingfisher.Common.Helpers.Arguements
             { 
                 kingFisher.CropTable = true; 
                 kingFisher.mrz = new Mrz();
-                kingFisher.mrz.location = ImageCroppingHelper.GetLocationFromString(job.TableCropArea, job); // Cropping 
+                kingFisher.mrz.location = ImageCroppingHelper.GetLocationFromString(job.Value1Location, job); // Cropping 
            }
             // A DPI of -1 or more overrides the parsed value set above.
             if(job.ConvertToTiffDPI > -1)
             {
-                kingFisher.ImageDPI = job.GetConvertToTiffDPI();
+                kingFisher.ConvertToTiffDPI = job.GetConvertToTiffDPI();
             }
             if (job.Language > -1)
             {
-                kingFisher.Language = job.GetLanguage();// Setting language 
+                kingFisher.ocrLanguage = job.GetLanguage();// Setting language 
             }
             // Minimum column and row counts are never below 1; zero or negative becomes 1.
             if (job.MinColumns > 0)
@@ -160,32 +160,32 @@ namespace Kingfisher.Common.Helpers.Arguements
 
             if (job.ConvertToTiffDPI > -1)
             {
-                kingFisher.ImageDPI = job.GetConvertToTiffDPI();
+                kingFisher.ConvertToTiffDPI = job.GetConvertToTiffDPI();
             }
             if (job.Despeckle > -1)
             {
-                kingFisher.Despeckle = job.GetDespeckle();
+                kingFisher.despeckle = job.GetDespeckle();
             }
             // The longer token is checked first because "-mergeextract" is also contained in
             // "-mergeextractmatch".
-            if (job.MergeExtarctedPages.ToLower().Contains("-mergeextractmatch"))
+            if (job.MergeExtractedPages.ToLower().Contains("-mergeextractmatch"))
             {
-                kingFisher.MergeExtractMatch = true;
+                kingFisher.MergeExtractedPagesMatch = true;
             }
-            else if (job.MergeExtarctedPages.ToLower().Contains("-mergeextract"))
+            else if (job.MergeExtractedPages.ToLower().Contains("-mergeextract"))
             {
-                kingFisher.MergeExtarct = true;
+                kingFisher.MergeExtractedPages = true;
             }
             if (job.TableBreak > 0)
             {
-                kingFisher.tableBreak = job.GetTableBreak(); // Table Spacing 
+                kingFisher.TableBreak = job.GetTableBreak(); // Table Spacing 
             }
             kingFisher.SmartExtraction = job.GetUseSmartExtraction();
            kingFisher.UseConfigFile = job.GetUseConfigWhenExtraction();
             // Every extraction section is resolved to a location before the job runs.
-            foreach(TextExtraction te in  kingFisher.extractionParameters)
+            foreach(TextExtraction te in  kingFisher.SmartExtraction)
             {
-                te.location = ImageCroppingHelper.GetLocationFromString(te.Section);
+                te.ServerLocation = ImageCroppingHelper.GetLocationFromString(te.Location);
             }
             
             kingFisher.JobID = job.GetJobKey(); // setting job id

@@ -23,8 +23,8 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
         private readonly JobDefinitionHelper _jobDefinitionHelper;
 
-        private readonly ObservableCollection<JobDefinationModel> _jobDefinitions =
-            new ObservableCollection<JobDefinationModel>();
+        private readonly ObservableCollection<JobDefinitionModel> _jobDefinitions =
+            new ObservableCollection<JobDefinitionModel>();
 
         public JobDefinitionComparer()
         {
@@ -51,9 +51,9 @@ namespace Kingfisher.Common.Helpers.JobDefination
         }
 
 
-        public ObservableCollection<JobDefinationModel> GetAllJobDefinationsCompare()
+        public ObservableCollection<JobDefinitionModel> GetAllJobDefinationsCompare()
         {
-            var list = new ObservableCollection<JobDefinationModel>();
+            var list = new ObservableCollection<JobDefinitionModel>();
 
             var conditionsDirectory = PathHelper.GetConditionsDirectory();
             // Only top-level XML files count. A file that fails to load is reported to the UI and
@@ -72,9 +72,9 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     // Job types in _autoConditions are compared after lowercasing and keep the
                     // dashboard operation they were loaded with. A null JobType throws, and that
                     // file is skipped.
-                    if (!_autoConditions.Contains(job.JobType.ToLower()))
+                    if (!_autoConditions.Contains(job.Operation.ToLower()))
                         job.DashboardOperation =
-                            KingfisherHelper.GetMainOperation(job.JobType);
+                            KingfisherHelper.GetMainOperation(job.Operation);
 
                     list.Add(job);
                 }
@@ -88,7 +88,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return list;
         }
 
-        public ObservableCollection<JobDefinationModel> GetAllJobDefinations()
+        public ObservableCollection<JobDefinitionModel> GetAllJobDefinations()
         {
             // The same collection instance is cleared and refilled, so anything bound to it sees
             // the new contents, and the file-change handler searches this list.
@@ -104,20 +104,20 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 try
                 {
                     var job = _jobDefinitionHelper.LoadJobDefinition(filePath);
-                    if (!_autoConditions.Contains(job.JobType.ToLower()))
+                    if (!_autoConditions.Contains(job.Operation.ToLower()))
                         job.DashboardOperation =
-                            KingfisherHelper.GetMainOperation(job.JobType);
+                            KingfisherHelper.GetMainOperation(job.Operation);
 
                     // This assignment runs for every job and replaces the main operation set just
                     // above, so the dashboard always shows the GetOperation result.
-                    job.DashboardOperation = KingfisherHelper.GetOperation(job.JobType);
+                    job.DashboardOperation = KingfisherHelper.GetOperation(job.Operation);
 
                     var jobStatus = RunStatusHelper.GetJobStatus(job.JobID);
                     // The run dates are set only when a status record exists, so jobs that have
                     // never run keep the dates they were loaded with.
                     if (jobStatus != null)
                     {
-                        job.DashboardRunDate = jobStatus.LastRunDate;
+                        job.LastRundate = jobStatus.LastRunDate;
                         job.DashboardNextRunDate = jobStatus.NextRunDate;
                     }
 
@@ -195,10 +195,10 @@ namespace Kingfisher.Common.Helpers.JobDefination
                         if (info.Name.ToLower() == "_monitor") continue;
                         if (info.Name.ToLower() == "index") continue;
                         if (info.Name.ToLower() == "serverlocation") continue;
-                        // Metadata is compared only when the first item's tag is "metadata"; a
-                        // null Tag throws here and is caught below, which ends the comparison with
+                        // Metadata is compared only when the first item's content type is "metadata"; a
+                        // null content type throws here and is caught below, which ends the comparison with
                         // no difference reported.
-                        if (info.Name.ToLower() == "metadata" && item1.Tag.ToLower() != "metadata") continue;
+                        if (info.Name.ToLower() == "metadata" && item1.KingfisherContentType.ToLower() != "metadata") continue;
                         if (info.Name.ToLower() == "source") continue;
 
 
@@ -206,7 +206,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                         // difference inside that list is returned.
                         if (info.Name.ToLower() == "textpostprocess")
                         {
-                            var comparerResult = CompareTextExtraction(item1.TextReplacements, item2.TextReplacements,
+                            var comparerResult = CompareTextExtraction(item1.TextPostProcess, item2.TextPostProcess,
                                 "Text Replacement");
                             if (!string.IsNullOrEmpty(comparerResult))
                                 return comparerResult;
@@ -462,14 +462,14 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     // further down serve models that use explicit fields.
                     if (info.Name.ToLower() == "<subitems>k__backingfield")
                     {
-                        var comparerResult = CompareTextExtraction(lib1.SubItems, lib2.SubItems,
+                        var comparerResult = CompareTextExtraction(lib1.subItems, lib2.subItems,
                             "Table Criterea");
                         if (string.IsNullOrEmpty(comparerResult) == false)
                             return "Changes have been made to the grouping criterea";
                     }
                     else if (info.Name.ToLower() == "<excludeitems>k__backingfield")
                     {
-                        var comparerResult = CompareTextExtraction(lib1.ExcludeItems, lib2.ExcludeItems,
+                        var comparerResult = CompareTextExtraction(lib1.excludeItems, lib2.excludeItems,
                             "Table Exclusion Criterea");
                         if (string.IsNullOrEmpty(comparerResult) == false)
                             return "Changes have been made to the grouping criterea";
@@ -478,18 +478,18 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     else if (info.Name.ToLower() == "<tableheaders>k__backingfield")
                     {
                         var rowIndex = 0;
-                        if (lib1.TableHeaders != null && lib1.TableHeaders.Count() > 0)
+                        if (lib1.tableHeaders != null && lib1.tableHeaders.Count() > 0)
                         {
                             // A header list holding a single null row counts as having no headers,
                             // so those rows are skipped.
-                            if (lib1.TableHeaders.Count() != 1 || lib1.TableHeaders.FirstOrDefault() != null)
+                            if (lib1.tableHeaders.Count() != 1 || lib1.tableHeaders.FirstOrDefault() != null)
                             {
-                                foreach (var row in lib1.TableHeaders)
+                                foreach (var row in lib1.tableHeaders)
                                 {
                                     // This indexes the second copy by position, so if it has fewer
                                     // header rows ElementAt throws and the exception is swallowed,
                                     // leaving the change unreported.
-                                    var srow = lib2.TableHeaders.ElementAt(rowIndex);
+                                    var srow = lib2.tableHeaders.ElementAt(rowIndex);
                                     var c1 =
                                         new ObservableCollection<string>(
                                             row.Words.Select(w => w.Word));
@@ -513,14 +513,14 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
                         if (info.Name.ToLower() == "subitems")
                         {
-                            var comparerResult = CompareTextExtraction(lib1.SubItems, lib2.SubItems,
+                            var comparerResult = CompareTextExtraction(lib1.subItems, lib2.subItems,
                                 "Table Criterea");
                             if (string.IsNullOrEmpty(comparerResult) == false)
                                 return comparerResult;
                         }
                         else if (info.Name.ToLower() == "excludeitems")
                         {
-                            var comparerResult = CompareTextExtraction(lib1.ExcludeItems, lib2.ExcludeItems,
+                            var comparerResult = CompareTextExtraction(lib1.excludeItems, lib2.excludeItems,
                                 "Table Exclusion Criterea");
                             if (string.IsNullOrEmpty(comparerResult) == false)
                                 return comparerResult;
@@ -528,8 +528,8 @@ namespace Kingfisher.Common.Helpers.JobDefination
                         else if (info.Name.ToLower() == "tableheaders")
                         {
                             var comparerResult = CompareTextExtraction(
-                                new ObservableCollection<TableRow>(lib1.TableHeaders),
-                                new ObservableCollection<TableRow>(lib2.TableHeaders), "table header");
+                                new ObservableCollection<TableRow>(lib1.tableHeaders),
+                                new ObservableCollection<TableRow>(lib2.tableHeaders), "table header");
                             if (string.IsNullOrEmpty(comparerResult) == false)
                                 return comparerResult;
                         }
@@ -602,7 +602,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
         }
 
 
-        public string CompareDocumentLibraries(JobDefinationModel lib1, JobDefinationModel lib2)
+        public string CompareDocumentLibraries(JobDefinitionModel lib1, JobDefinitionModel lib2)
         {
             try
             {
@@ -647,12 +647,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     if ((info.Name.ToLower() == "schedulerunonceat" ||
                          info.Name.ToLower().Contains("schedulerunonceon")) &&
                         lib1.ScheduleType.ToLower() != "runonce") continue;
-                    // The once-per-day time is compared only when OnceADayAt is "onceperday".
+                    // The once-per-day time is compared only when ScheduleType is "onceperday".
                     if (info.Name.ToLower() == "scheduleonceperdayat" &&
-                        lib1.OnceADayAt.ToLower() != "onceperday") continue;
+                        lib1.ScheduleType.ToLower() != "onceperday") continue;
 
 
-                    if (info.Name.ToLower() == "usefirstbarcode" && !lib1.JobType.Contains("barcode")) continue;
+                    if (info.Name.ToLower() == "usefirstbarcode" && !lib1.Operation.Contains("barcode")) continue;
 
                     if (info.Name.ToLower() == "smartextraction")
                     {
@@ -661,7 +661,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                         // This is a case-sensitive, exact match on the job type, unlike the
                         // lowercased checks used elsewhere, so the skip applies only to job types
                         // spelled in lowercase.
-                        if (!ignoreCases.Contains(lib1.JobType))
+                        if (!ignoreCases.Contains(lib1.Operation))
                         {
                             var comparerResult = CompareTextExtraction(lib1.SmartExtraction,
                                 lib2.SmartExtraction);
@@ -692,10 +692,8 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     }
                     else if (info.Name.ToLower() == "locationregexfilters")
                     {
-                        // The filter list is labelled "Job Destination" in the count message, so a
-                        // change in the number of filters is reported under that name.
-                        var comparerResult = CompareTextExtraction(lib1.FilterList, lib2.FilterList,
-                            "Job Destination");
+                        var comparerResult = CompareTextExtraction(lib1.LocationRegexFilters, lib2.LocationRegexFilters,
+                            "Location Filter");
                         if (!string.IsNullOrEmpty(comparerResult))
                             return comparerResult;
                     }
@@ -703,7 +701,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     {
                         // Table criteria are compared only for table extraction jobs. Contains is
                         // case-sensitive here.
-                        if (lib1.JobType.Contains("extracttable"))
+                        if (lib1.Operation.Contains("extracttable"))
                         {
                             var comparerResult = CompareTableCriterea(lib1.TableCriterea,
                                 lib2.TableCriterea);
@@ -776,12 +774,11 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     }
 
                     var jobStatus = RunStatusHelper.GetJobStatus(job.JobID);
-                    // The incoming date is compared against LastRunDate but written to
-                    // DashboardRunDate. Handler exceptions are swallowed because the event arrives
-                    // on a watcher thread with nowhere to report them.
+                    // A changed run date is taken over. Handler exceptions are swallowed because the
+                    // event arrives on a watcher thread with nowhere to report them.
                     if (jobStatus != null)
-                        if (job.LastRunDate != jobStatus.LastRunDate)
-                            job.DashboardRunDate = jobStatus.LastRunDate;
+                        if (job.LastRundate != jobStatus.LastRunDate)
+                            job.LastRundate = jobStatus.LastRunDate;
                 }
             }
             catch (Exception)
@@ -828,7 +825,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return val;
         }
 
-        public JobDefinationModel LoadJobDefinition(string filePath)
+        public JobDefinitionModel LoadJobDefinition(string filePath)
         {
             return _jobDefinitionHelper.LoadJobDefinition(filePath);
         }

@@ -60,9 +60,9 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return jobID.ToString();
         }
 
-        public List<JobDefinationModel> GetKingfisherJobs()
+        public List<JobDefinitionModel> GetKingfisherJobs()
         {
-            List<JobDefinationModel> jobs = new List<JobDefinationModel> { };
+            List<JobDefinitionModel> jobs = new List<JobDefinitionModel> { };
             string conditionsFolder = PathHelper.GetConditionsDirectory();
             IEnumerable<string> xmlfiles = Directory.EnumerateFiles(conditionsFolder, "*.xml",
                 SearchOption.TopDirectoryOnly);
@@ -70,7 +70,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             {
                 try
                 {
-                    JobDefinationModel jobDef = LoadJobDefinition(xmlFile);
+                    JobDefinitionModel jobDef = LoadJobDefinition(xmlFile);
                     jobs.Add(jobDef);
                 }
                 catch (Exception e)
@@ -88,12 +88,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
         /// Loads the job definition.
         /// </summary>
         /// <param name="xmlFile">The XML file.</param>
-        /// <returns><see cref="JobDefinationModel"/></returns>
-        public JobDefinationModel LoadJobDefinition(string xmlFile)
+        /// <returns><see cref="JobDefinitionModel"/></returns>
+        public JobDefinitionModel LoadJobDefinition(string xmlFile)
         {
             bool fileMissing = xmlFile == null || !File.Exists(xmlFile);
             
-            JobDefinationModel result = new JobDefinationModel();
+            JobDefinitionModel result = new JobDefinitionModel();
             if (fileMissing)
                 return result;
 
@@ -138,7 +138,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             result.PagesToCheck = XmlGetInt("pagestocheck");
             result.MinRows = XmlGetInt("minrows");
             result.CaseSensitive = XmlGetText("casesensitive", true);
-            result.AppendCSV = XmlGetText("");
+            result.AppendCSV = XmlGetText("appendcsv");
             result.NoMatchOption = XmlGetText("nomatchoption");
             result.NoMatchFileName = XmlGetText("nomatchfilename");
             result.UseWorkSheets = XmlGetText("useworksheets", true);
@@ -151,10 +151,10 @@ namespace Kingfisher.Common.Helpers.JobDefination
             result.OutputScript = XmlGetText("outputscript");
             result.JobTemp = XmlGetText("jobtemp");
             result.CsvOutput = XmlGetText("csvoutput");
-            result.MergeExtarctedPagesMatch = XmlGetText("mergeextarctedpagesmatch", true);
+            result.MergeExtractedPagesMatch = XmlGetText("mergeextarctedpagesmatch", true);
             result.OverWriteExisting = XmlGetText("overwriteexisting", true);
             result.OverWriteExistingCurrent = XmlGetText("overwriteexistingcurrent", true);
-            result.MergeExtarctedPages = XmlGetText("mergeextarctedpages");
+            result.MergeExtractedPages = XmlGetText("mergeextarctedpages");
             result.PageRotation = XmlGetText("pagerotation");
             result.TableBreak = XmlGetInt("tablebreak");
             result.Debug = XmlGetText("debug", true);
@@ -211,7 +211,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return result;
         }
 
-        private JobDefinationModel CheckJobTemp(JobDefinationModel jobDef)
+        private JobDefinitionModel CheckJobTemp(JobDefinitionModel jobDef)
         {
             if (string.IsNullOrEmpty(jobDef.JobTemp))
             {
@@ -221,11 +221,11 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return jobDef;
         }
 
-        public JobDefinationModel CopyJodefinationFiles(JobDefinationModel currentJobDefinationModel)
+        public JobDefinitionModel CopyJodefinationFiles(JobDefinitionModel currentJobDefinationModel)
         {
             try
             {
-                JobDefinationModel jobdef = new JobDefinationModel();
+                JobDefinitionModel jobdef = new JobDefinitionModel();
                 jobdef = LoadJobDefinition(currentJobDefinationModel.FilePath);
 
                 string conditionsFolder = PathHelper.GetConditionsDirectory();
@@ -241,7 +241,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 jobdef.CondtionName = "Copy of " + jobdef.CondtionName;
                 jobdef.JobID = newJobID;
                 jobdef.RunStatus = new KingfisherJobStatus(newJobID).GetRunStatus();
-                jobdef.JobStatusPath = new KingfisherJobStatus(newJobID).JobStatusPath;
+                jobdef.JobStatus = new KingfisherJobStatus(newJobID).JobStatusPath;
 
                 if (!Directory.Exists(logfileFolder))
                 {
@@ -267,12 +267,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
             }
         }
 
-        public JobDefinationModel LoadJobDefinitionByID(string jobID)
+        public JobDefinitionModel LoadJobDefinitionByID(string jobID)
         {
             string path = PathHelper.GetCurrentDirectory().Replace("bin", string.Empty);
             string xmlFile = Path.Combine(path, string.Format(@"conditions\{0}.xml", jobID));
 
-            JobDefinationModel result = null;
+            JobDefinitionModel result = null;
             if (!File.Exists(xmlFile))
                 return result;
 
@@ -303,7 +303,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             return regexModelList;
         }
 
-        public bool SaveJobDefinition(string xmlFile, JobDefinationModel jobDef)
+        public bool SaveJobDefinition(string xmlFile, JobDefinitionModel jobDef)
         {
             try
             {
@@ -553,7 +553,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 job.AppendChild(opt);
 
                 opt = resultDoc.CreateElement("mergeextarctedpagesmatch");
-                opt.InnerText = jobDef.MergeExtarctedPagesMatch.ToString();
+                opt.InnerText = jobDef.MergeExtractedPagesMatch.ToString();
                 job.AppendChild(opt);
 
                 opt = resultDoc.CreateElement("pagerotation");
@@ -569,7 +569,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 job.AppendChild(opt);
 
                 opt = resultDoc.CreateElement("mergeextarctedpages");
-                opt.InnerText = jobDef.MergeExtarctedPages;
+                opt.InnerText = jobDef.MergeExtractedPages;
                 job.AppendChild(opt);
 
                 opt = resultDoc.CreateElement("logfile");
@@ -721,10 +721,10 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
                 //END Excluded location
 
-                if (jobDef.ExtractContent != null &&
+                if (jobDef.TableCriterea != null &&
                     jobDef.Operation.Equals("extracttable"))
                 {
-                    UpdateExtractCommands(jobDef.ExtractContent, resultDoc);
+                    UpdateExtractCommands(jobDef.TableCriterea, resultDoc);
                 }
 
                 if (jobDef.UseFirstBarcode)
@@ -919,7 +919,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
         /// Checks the output name mask is or create name template from the job definition.
         /// </summary>
         /// <param name="JobdefModel">The jobdef model.</param>
-        public static void CheckOrCreateNameTemplate(JobDefinationModel JobdefModel)
+        public static void CheckOrCreateNameTemplate(JobDefinitionModel JobdefModel)
         {
             bool maskIsEmpty = JobdefModel.OutputNameMask == null ||
                                string.IsNullOrEmpty(JobdefModel.OutputNameMask.Trim());
@@ -985,7 +985,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
         /// Sorts the name template.
         /// </summary>
         /// <param name="JobdefModel">The jobdef model.</param>
-        public static void SortNameTemplate(JobDefinationModel JobdefModel)
+        public static void SortNameTemplate(JobDefinitionModel JobdefModel)
         {
             if (JobdefModel.OutputNameMask == null)
                 JobdefModel.OutputNameMask = string.Empty;

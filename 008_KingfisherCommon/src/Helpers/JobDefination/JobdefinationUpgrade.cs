@@ -36,15 +36,15 @@ namespace Kingfisher.Common.Helpers.JobDefination
         /// Gives each loaded job a unique JobID, backs up files older than 2.1, and repoints
         /// FilePath and the live log at the new JobID. Returns the jobs in input order.
         /// </summary>
-        private List<JobDefinationModel> UpgradeBackedUpJobs(List<JobDefinationModel> oldJobs)
+        private List<JobDefinitionModel> UpgradeBackedUpJobs(List<JobDefinitionModel> oldJobs)
         {
             List<string> usedJobIDs = new List<string>();
 
             int count = 0;
-            List<JobDefinationModel> Final = new List<JobDefinationModel>();
+            List<JobDefinitionModel> Final = new List<JobDefinitionModel>();
             for (int i = 0; i < oldJobs.Count; i++)
             {
-                JobDefinationModel tempJob = oldJobs[i];
+                JobDefinitionModel tempJob = oldJobs[i];
                 string oldFilePath = tempJob.FilePath;
                 count = 0;
 
@@ -74,7 +74,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 // Only jobs below 2.1 are moved to a backup. UpgradeJobdefinationModel later reads
                 // the old source, destination and locations from backedUpPath, so a job at 2.1 or
                 // above gets no backup.
-                if (tempJob.KingfisherVersion < 2.1)
+                if (tempJob.KingfisherVersion < 2.1f)
                 {
                     // The colons in the "u" timestamp are replaced because they are not valid in
                     // Windows file names. Two jobs with the same file name in the same second
@@ -104,7 +104,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
         }
 
-        public JobDefinationModel UpgradeJobdefinationModel(JobDefinationModel oldjob, float currentVersion)
+        public JobDefinitionModel UpgradeJobdefinationModel(JobDefinitionModel oldjob, float currentVersion)
         {
             // JobCheckFile is only set by UpgradeAllFiles. Calling this method before that leaves
             // it empty, and Path.GetDirectoryName fails.
@@ -150,12 +150,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
             // currentVersion is below 1.
             oldjob = UpgradeVersion2(oldjob);
 
-            if (ver < 2.0 && !jobsToNotBackupping.Contains(oldjob.JobType))
+            if (ver < 2.0 && !jobsToNotBackupping.Contains(oldjob.Operation))
             {
                 oldjob.SmartExtraction = ConvertOldLocations.OldLocationsToModern(backedUpPath);
             }
 
-            if (ver < 2.1)
+            if (ver < 2.1f)
             {
                 // Only jobs below 2.1 have a backedUpPath. An existing JobSource is replaced only
                 // when both the path and the type come back non-empty.
@@ -181,7 +181,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
 
         //kingfisher will crash when certain values are not present. this function updates those default values to be the defaults
-        private JobDefinationModel UpgradeVersion2(JobDefinationModel oldjob)
+        private JobDefinitionModel UpgradeVersion2(JobDefinitionModel oldjob)
         {
 
             if (oldjob.KingfisherVersion < 1)
@@ -340,13 +340,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
             string conditionDirectory = PathHelper.GetConditionsDirectory();
             float currentVersion = KingfisherHelper.GetVersion();
 
-            // The check file is named after the start time of the run. Its folder is created on
-            // first use in UpgradeJobdefinationModel.
+            // The check file is named after the start time of the run, in the upgrade folder.
             JobCheckFile = Path.Combine(PathHelper.GetUpGradeFolder(), DateTime.Now.ToString("u").Replace(":", "-"));
 
             IEnumerable<string> files = Directory.EnumerateFiles(conditionDirectory, "*.xml", SearchOption.TopDirectoryOnly);
             JobDefinitionHelper JDH = new JobDefinitionHelper();
-            List<JobDefinationModel> backedUpJobs = new List<JobDefinationModel>();
+            List<JobDefinitionModel> backedUpJobs = new List<JobDefinitionModel>();
             foreach (string f in files)
             {
                 // A file that fails to load is logged and skipped, so one bad file does not stop
@@ -368,18 +367,18 @@ namespace Kingfisher.Common.Helpers.JobDefination
             // overwrites another job that had the same ID.
             backedUpJobs = UpgradeBackedUpJobs(backedUpJobs);
 
-            foreach (JobDefinationModel to_upgrade in backedUpJobs)
+            foreach (JobDefinitionModel to_upgrade in backedUpJobs)
             {
                 // The version is still the one read from the file here, and jobs at 2.1 or above
                 // are left as they are.
-                if (to_upgrade.KingfisherVersion < 2.1)
+                if (to_upgrade.KingfisherVersion < 2.1f)
                 {
                     //handles the jobs
                     try
                     {
-                        JobDefinationModel upgradedJob = UpgradeJobdefinationModel(to_upgrade,currentVersion);
+                        JobDefinitionModel upgradedJob = UpgradeJobdefinationModel(to_upgrade,currentVersion);
 
-                        JDH.SaveJobDefinition(upgradedJob.JobID, upgradedJob);
+                        JDH.SaveJobDefinition(upgradedJob.FilePath, upgradedJob);
 
                     }
                     catch (Exception ex)

@@ -14,7 +14,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
     {
         public string Message { get; set; }
 
-        public bool ValidateJoblocations(JobDefinationModel jobDefination)
+        public bool ValidateJoblocations(JobDefinitionModel jobDefination)
         {
             //Step 01: Check Location Source Details 
             if (jobDefination.JobSource != null)
@@ -22,7 +22,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 // Assigning rather than appending means Message holds only the errors of the stage
                 // that failed.
                 Message = "The errors below occured when validating your Job Source, correct them before saving or running the job.\n";
-                var locationType = jobDefination.JobSource.LocationType.Name.ToLower();
+                var locationType = jobDefination.JobSource.LocationType.ToLower();
                 // Any source type other than "file", including "inplace", goes through the
                 // SharePoint checks. ToLower makes the comparison case-insensitive.
                 if (locationType != "file")
@@ -31,6 +31,12 @@ namespace Kingfisher.Common.Helpers.JobDefination
                     {
                         return false;
                     }
+                }
+                else if (jobDefination.JobSource["LocationPath"] is string sourceError)
+                {
+                    // The source's own check: a missing file or folder, or a trailing slash.
+                    Message += sourceError;
+                    return false;
                 }
             }
             else
@@ -46,7 +52,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 // The source header is replaced here, so source text never reaches a destination
                 // error.
                 Message = "The errors below occured when validating your Job Destination, correct them before saving or running the job.\n";
-                var locationType = jobDefination.JobDestination.LocationType.Name.ToLower();
+                var locationType = jobDefination.JobDestination.LocationType.ToLower();
 
                 if (locationType == "file")
                 {
@@ -100,9 +106,9 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 return false;
             }
             
-            // ADFS fields are checked only when LocationPath equals "onpremise" and UseADFS is
+            // ADFS fields are checked only when SPEnvironment equals "onpremise" and UseADFS is
             // set; that branch then returns true without the URL check below.
-            if (SharepointLocationDetails.LocationPath == "onpremise" ? SharepointLocationDetails.UseADFS : false)
+            if (SharepointLocationDetails.SPEnvironment == "onpremise" ? SharepointLocationDetails.UseADFS : false)
             {
                 if (string.IsNullOrEmpty(SharepointLocationDetails.ADFSHost))
                 {
@@ -119,7 +125,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 return true;
             }
 
-            var message = SharepointValidator.ValidateURL(SharepointLocationDetails.LocationPath, SharepointLocationDetails.SPURLType, SharePointUserManager.Discover(SharepointLocationDetails.SPEnvironment), SharepointLocationDetails.UseADFS);
+            var message = SharepointValidator.ValidateURL(SharepointLocationDetails.LocationPath, SharepointLocationDetails.WFSType, SharePointUserManager.Discover(SharepointLocationDetails.SPEnvironment), SharepointLocationDetails.UseADFS);
             // A null or empty result from the validator means the URL passed.
             var validateMessage = !string.IsNullOrEmpty(message);
 
