@@ -52,8 +52,7 @@ internal class TiffWriter: IDisposable
             _tiff.SetField(TiffTag.BITSPERSAMPLE, 1);
             _tiff.SetField(TiffTag.SAMPLESPERPIXEL, 1);
             _tiff.SetField(TiffTag.PHOTOMETRIC, image.Palette.Entries[0].GetBrightness()<0.5f ? Photometric.MINISBLACK : Photometric.MINISWHITE);
-            _tiff.SetField(TiffTag.COMPRESSION, _compression==(long)EncoderValue.CompressionCCITT3 ? Compression.CCITTFAX3
-                : _compression==(long)EncoderValue.CompressionCCITT4 ? Compression.CCITTFAX4 : LzwOrNone());
+            _tiff.SetField(TiffTag.COMPRESSION, _compression==(long)EncoderValue.CompressionCCITT4 ? Compression.CCITTFAX4 : Compression.CCITTFAX3);
         }
         else if(pixelFormat==PixelFormat.Format8bppIndexed)
         {
@@ -69,7 +68,7 @@ internal class TiffWriter: IDisposable
             _tiff.SetField(TiffTag.SAMPLESPERPIXEL, 1);
             _tiff.SetField(TiffTag.PHOTOMETRIC, Photometric.PALETTE);
             _tiff.SetField(TiffTag.COLORMAP, red, green, blue);
-            _tiff.SetField(TiffTag.COMPRESSION, LzwOrNone());
+            _tiff.SetField(TiffTag.COMPRESSION, Compression.LZW);
         }
         else
         {
@@ -82,13 +81,12 @@ internal class TiffWriter: IDisposable
             {
                 _tiff.SetField(TiffTag.EXTRASAMPLES, 1, new short[] { (short)ExtraSample.UNASSALPHA });
             }
-            _tiff.SetField(TiffTag.COMPRESSION, LzwOrNone());
+            _tiff.SetField(TiffTag.COMPRESSION, Compression.LZW);
         }
 
         BitmapData data=image.LockBits(new Rectangle(0,0,width,height),ImageLockMode.ReadOnly,pixelFormat);
         try
         {
-            int rowLength=pixelFormat==PixelFormat.Format1bppIndexed ? (width+7)/8 : bytesPerPixel==0 ? width : width*bytesPerPixel;
             byte[] row=new byte[Math.Abs(data.Stride)];
             for(int y=0;y<height;y++)
             {
@@ -112,11 +110,6 @@ internal class TiffWriter: IDisposable
         }
         _tiff.WriteDirectory();
         _pageNumber++;
-    }
-
-    private Compression LzwOrNone()
-    {
-        return _compression==(long)EncoderValue.CompressionNone ? Compression.NONE : Compression.LZW;
     }
 
     public void Dispose()

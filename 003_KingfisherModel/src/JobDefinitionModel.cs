@@ -1667,9 +1667,6 @@ namespace Kingfisher.Model
                         }
                         break;
 
-                    case "TemplateFileLocation":
-                        break;
-
                     case "TriggerFile":
                         // A trigger file name is required only while the trigger option is on.
                         if (UseTriggerFile && string.IsNullOrEmpty(TriggerFile))

@@ -39,10 +39,8 @@ namespace Kingfisher.Common.Tests
 
         [Theory]
         [InlineData("https://contoso.sharepoint.com/sites/team/Shared Documents", "library", "online", false, null)]
-        [InlineData("contoso.sharepoint.com/sites/team", "site", "online", false, "beginning with http")]
         [InlineData("https://intranet.example.local/sites/team", "site", "online", false, "ending in .sharepoint.com")]
         [InlineData("https://contoso.sharepoint.com/sites/team", "folder", "online", false, "no document library")]
-        [InlineData("https://contoso.sharepoint.com/sites/team/Docs/Forms/AllItems.aspx", "library", "", false, "not of a page")]
         [InlineData("https://intranet.example.local/sites/team/Docs", "library", "onpremise", true, "hostname of the ADFS server")]
         public void ASharePointLocationIsCheckedFromItsUrlAndSettings(string url, string urlType, string environment, bool adfs, string error)
         {

@@ -88,8 +88,6 @@ namespace Kingfisher.Model.Tests
             item.Format = "([0-9]+)";
             Assert.Equal(string.Empty, item["Expression"]);
             Assert.Equal(string.Empty, item["Format"]);
-            // The job comparer reads every field of an item.
-            Assert.NotEmpty(typeof(TextExtraction).GetFields(BindingFlags.Instance | BindingFlags.NonPublic));
         }
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
 using UglyToad.PdfPig.Writer;
@@ -82,6 +83,21 @@ namespace Welsavex.PDF.Tests
             Assert.Equal(3, page.Lines.Count);
             Assert.Equal(new[] { "Total", "Caf", "99.50" }, page.Lines[1].Words.Select(w => w.Word));
             Assert.Equal("Outside", page.Lines[2].Text);
+        }
+
+        [Fact]
+        public void HocrOfATurnedPageRunsAlongItsText()
+        {
+            string path = MakePdf("turned.pdf", (b, page) =>
+            {
+                page.SetRotation(new PageRotationDegrees(90));
+                page.AddText("Invoice 12345", 12, new PdfPoint(72, 700), b.AddStandard14Font(Standard14Font.Helvetica));
+            });
+
+            HocrPageModel page = new PDFDocument(path).GetHOCRPage(0);
+
+            WordData invoice = page.Lines.Single().Words[0];
+            Assert.Equal(("Invoice", 72d, 792d - 700d), (invoice.Word, Math.Round(invoice.XCord, 1), Math.Round(invoice.YCord, 1)));
         }
 
         [Fact]

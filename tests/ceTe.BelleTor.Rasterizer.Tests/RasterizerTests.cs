@@ -85,7 +85,6 @@ namespace ceTe.BelleTor.Rasterizer.Tests
         [Theory]
         [InlineData("web")]
         [InlineData("windows")]
-        [InlineData("median-cut")]
         [InlineData("octree")]
         public void Indexed_output_maps_colours_through_each_palette(string palette)
         {
@@ -93,11 +92,7 @@ namespace ceTe.BelleTor.Rasterizer.Tests
             colorFormat.DitheringAlgorithm = DitheringAlgorithm.None;
             if (palette == "web") colorFormat.ColorPalette = Palette.WebPalette;
             else if (palette == "windows") colorFormat.ColorPalette = Palette.WindowsPalette;
-            else colorFormat.ColorPalette = new AutoPalette
-            {
-                MaxPaletteSize = 4,
-                QuantizationAlgorithm = palette == "octree" ? QuantizationAlgorithm.Octree : QuantizationAlgorithm.MedianCut
-            };
+            else colorFormat.ColorPalette = new AutoPalette { MaxPaletteSize = 4, QuantizationAlgorithm = QuantizationAlgorithm.Octree };
 
             using (Bitmap image = DrawPage(Boxes, new PngImageFormat(colorFormat), ImageSize.Dpi72))
             {

@@ -4,13 +4,10 @@ namespace Kingfisher.Common.Events
 {
     public delegate void LogMessageEventHandler(object sender, LogMessageEventArgs e);
 
+    /// <summary>
+    /// The arguments of JobdefinationUpgrade's logMessage event; no member is read from them.
+    /// </summary>
     public class LogMessageEventArgs : EventArgs
     {
-        public LogMessageEventArgs(string message)
-        {
-            Message = message;
-        }
-
-        public string Message { get; private set; }
     }
 }

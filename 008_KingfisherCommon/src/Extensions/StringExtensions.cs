@@ -52,7 +52,7 @@ namespace Kingfisher.Common.Extensions
         }
 
         /// <summary>
-        /// "true", "1", "yes" or "on" in any case read as true, anything else as false.
+        /// "true" in any case or "1" read as true, anything else as false.
         /// </summary>
         public static bool ParseToBool(this string value)
         {
@@ -60,8 +60,6 @@ namespace Kingfisher.Common.Extensions
             {
                 case "true":
                 case "1":
-                case "yes":
-                case "on":
                     return true;
                 default:
                     return false;

@@ -5,19 +5,16 @@ namespace Kingfisher.Common.SharePoint
     public static class SharePointUserManager
     {
         /// <summary>
-        /// The kind of SharePoint a location's environment setting names: "onpremise", or
-        /// "online"/"office365"; anything else is left for the URL to tell.
+        /// The kind of SharePoint a location's environment setting names: "onpremise" or
+        /// "online"; anything else is left for the URL to tell.
         /// </summary>
         public static SharePointEnvironment Discover(string environment)
         {
             switch ((environment ?? string.Empty).Trim().ToLower())
             {
                 case "onpremise":
-                case "onpremises":
                     return SharePointEnvironment.OnPremise;
                 case "online":
-                case "office365":
-                case "sharepointonline":
                     return SharePointEnvironment.Online;
                 default:
                     return SharePointEnvironment.Unknown;

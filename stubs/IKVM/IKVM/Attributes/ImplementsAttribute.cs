@@ -6,13 +6,8 @@ namespace IKVM.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface)]
     public sealed class ImplementsAttribute : Attribute
     {
-        private readonly string[] interfaces;
-
         public ImplementsAttribute(string[] interfaces)
         {
-            this.interfaces = interfaces;
         }
-
-        public string[] Interfaces => interfaces;
     }
 }

@@ -13,13 +13,8 @@ namespace IKVM.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public sealed class ModifiersAttribute : Attribute
     {
-        private readonly Modifiers modifiers;
-
         public ModifiersAttribute(Modifiers modifiers)
         {
-            this.modifiers = modifiers;
         }
-
-        public Modifiers Modifiers => modifiers;
     }
 }

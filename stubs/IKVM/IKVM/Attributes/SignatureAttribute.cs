@@ -6,13 +6,8 @@ namespace IKVM.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public sealed class SignatureAttribute : Attribute
     {
-        private readonly string signature;
-
         public SignatureAttribute(string signature)
         {
-            this.signature = signature;
         }
-
-        public string Signature => signature;
     }
 }

@@ -6,13 +6,8 @@ namespace IKVM.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Enum | AttributeTargets.Delegate)]
     public sealed class SourceFileAttribute : Attribute
     {
-        private readonly string file;
-
         public SourceFileAttribute(string file)
         {
-            this.file = file;
         }
-
-        public string SourceFile => file;
     }
 }

@@ -2,8 +2,8 @@
 // made for Java annotations. It stores the annotation's elements by name and returns them; an
 // element never set gives the default put on its method in the annotation interface
 // ([AnnotationDefault]), and with no default it raises IncompleteAnnotationException as Java does.
-// Values come back in their Java form: a System.Type as its java.lang.Class, a value of a Java
-// enum's nested __Enum as that enum's constant.
+// Values come back in their Java form: a System.Type (or Type[]) as its java.lang.Class, a value of
+// a Java enum's nested __Enum as that enum's constant.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -55,22 +55,16 @@ namespace ikvm.@internal
 
         public java.lang.Class annotationType() => type;
 
-        private static bool IsJavaEnum(Type t) => t.IsEnum && t.Name == "__Enum" && t.DeclaringType != null;
+        private static java.lang.Class ToClass(Type t) => IKVM.Runtime.Util.getClassFromTypeHandle(t.TypeHandle);
 
         private static object ToJava(object value)
         {
             if (value is Type t)
-                return IKVM.Runtime.Util.getClassFromTypeHandle(t.TypeHandle);
-            if (value != null && IsJavaEnum(value.GetType()))
+                return ToClass(t);
+            if (value is Type[] types)
+                return Array.ConvertAll(types, ToClass);
+            if (value is Enum && value.GetType().Name == "__Enum" && value.GetType().DeclaringType != null)
                 return value.GetType().DeclaringType.GetField(value.ToString(), BindingFlags.Public | BindingFlags.Static).GetValue(null);
-            if (value is Array array && (array.GetType().GetElementType() == typeof(Type) || IsJavaEnum(array.GetType().GetElementType())))
-            {
-                Type elementType = array.GetType().GetElementType();
-                Array result = Array.CreateInstance(elementType == typeof(Type) ? typeof(java.lang.Class) : elementType.DeclaringType, array.Length);
-                for (int i = 0; i < array.Length; i++)
-                    result.SetValue(ToJava(array.GetValue(i)), i);
-                return result;
-            }
             return value;
         }
     }

@@ -5,14 +5,6 @@ namespace java.io
     {
         private readonly System.IO.MemoryStream buffer = new System.IO.MemoryStream();
 
-        public override void write(int b) => buffer.WriteByte((byte)b);
-
         public override void write(byte[] b, int off, int len) => buffer.Write(b, off, len);
-
-        public virtual byte[] toByteArray() => buffer.ToArray();
-
-        public virtual int size() => (int)buffer.Length;
-
-        public override string ToString() => System.Text.Encoding.UTF8.GetString(buffer.ToArray());
     }
 }

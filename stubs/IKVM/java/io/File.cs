@@ -7,13 +7,9 @@ namespace java.io
 
         public File(string pathname)
         {
-            path = pathname ?? throw new System.ArgumentNullException(nameof(pathname));
+            path = pathname;
         }
 
         public virtual string getPath() => path;
-        public virtual string getAbsolutePath() => System.IO.Path.GetFullPath(path);
-        public virtual string getName() => System.IO.Path.GetFileName(path);
-        public virtual bool exists() => System.IO.File.Exists(path) || System.IO.Directory.Exists(path);
-        public override string ToString() => path;
     }
 }

@@ -18,14 +18,10 @@ namespace java.io
             }
         }
 
-        public FileInputStream(File file) : this(file.getPath()) { }
-
-        public override int read() => stream.ReadByte();
-
-        public override int read(byte[] b, int off, int len)
+        public override int read(byte[] b)
         {
-            int n = stream.Read(b, off, len);
-            return n == 0 && len > 0 ? -1 : n;
+            int n = stream.Read(b, 0, b.Length);
+            return n == 0 && b.Length > 0 ? -1 : n;
         }
 
         public override void close() => stream.Dispose();
@@ -33,7 +29,6 @@ namespace java.io
 
     public class FileNotFoundException : IOException
     {
-        public FileNotFoundException() { }
         public FileNotFoundException(string message) : base(message) { }
     }
 }

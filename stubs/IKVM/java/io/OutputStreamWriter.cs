@@ -8,7 +8,7 @@ namespace java.io
 
         public OutputStreamWriter(OutputStream output)
         {
-            this.output = output ?? throw new System.ArgumentNullException(nameof(output));
+            this.output = output;
         }
 
         public override void write(char[] cbuf, int off, int len)
@@ -16,14 +16,6 @@ namespace java.io
             byte[] bytes = new byte[encoder.GetByteCount(cbuf, off, len, false)];
             int n = encoder.GetBytes(cbuf, off, len, bytes, 0, false);
             output.write(bytes, 0, n);
-        }
-
-        public override void flush() => output.flush();
-
-        public override void close()
-        {
-            flush();
-            output.close();
         }
     }
 }

@@ -8,7 +8,5 @@ namespace java.io
         public virtual void write(string str) => write(str.ToCharArray(), 0, str.Length);
 
         public virtual void flush() { }
-
-        public virtual void close() => flush();
     }
 }

@@ -17,16 +17,7 @@ namespace java.lang
 
         internal System.Type Type => type;
 
-        /// <summary>The Java name: System.Object and System.String are java.lang.Object and java.lang.String, nested types are joined with '$'.</summary>
-        public string getName()
-        {
-            if (type == typeof(object))
-                return "java.lang.Object";
-            if (type == typeof(string))
-                return "java.lang.String";
-            return type.FullName.Replace('+', '$');
-        }
-
-        public override string ToString() => (type.IsInterface ? "interface " : "class ") + getName();
+        /// <summary>The Java name: nested types are joined with '$'.</summary>
+        public string getName() => type.FullName.Replace('+', '$');
     }
 }

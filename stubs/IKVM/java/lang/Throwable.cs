@@ -8,6 +8,5 @@ namespace java.lang
         public Throwable(string message, System.Exception cause) : base(message, cause) { }
 
         public virtual string getMessage() => Message;
-        public virtual System.Exception getCause() => InnerException;
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for IKVM's javax.imageio.IIOException: an image read or write failure.
+// Stand-in for IKVM's javax.imageio.IIOException: nothing raises or catches it; the type gives the
+// namespace that ExtractTextFromPDF.cs imports.
 namespace javax.imageio
 {
     public class IIOException : java.io.IOException
     {
         public IIOException(string message) : base(message) { }
-        public IIOException(string message, System.Exception cause) : base(message, cause) { }
     }
 }

@@ -80,11 +80,12 @@ namespace ceTe.BelleTor.Rasterizer
 			}
 		}
 
+		/// <summary>
+		/// Returns null: TIFF pages are written by TiffWriter with the colour format's compression.
+		/// </summary>
 		internal override EncoderParameters CreateEncoderParameters()
 		{
-			EncoderParameters encoderParameters = new EncoderParameters(1);
-			encoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)m_colorFormat.Compression);
-			return encoderParameters;
+			return null;
 		}
 
 		///<exclude/>

@@ -15,7 +15,5 @@ namespace org.bouncycastle.asn1
         }
 
         public virtual string getId() => oid.Id;
-
-        public override string ToString() => oid.Id;
     }
 }

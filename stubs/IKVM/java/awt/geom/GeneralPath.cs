@@ -1,5 +1,5 @@
-// Stand-in for IKVM's java.awt.geom.GeneralPath: a path of straight and cubic segments with a
-// winding rule, its current point and its bounds.
+// Stand-in for IKVM's java.awt.geom.GeneralPath: a path of straight and cubic segments, its current
+// point and its bounds. The winding rule is taken but changes nothing read here.
 using System.Collections.Generic;
 
 namespace java.awt.geom
@@ -13,14 +13,6 @@ namespace java.awt.geom
         private readonly List<double[]> points = new List<double[]>();
         private double[] current;
         private double[] subpathStart;
-        private int windingRule = WIND_NON_ZERO;
-
-        public GeneralPath() { }
-
-        public GeneralPath(int rule)
-        {
-            setWindingRule(rule);
-        }
 
         public virtual void moveTo(float x, float y)
         {
@@ -30,14 +22,12 @@ namespace java.awt.geom
 
         public virtual void lineTo(float x, float y)
         {
-            RequireCurrent();
             current = new double[] { x, y };
             points.Add(current);
         }
 
         public virtual void curveTo(float x1, float y1, float x2, float y2, float x3, float y3)
         {
-            RequireCurrent();
             points.Add(new double[] { x1, y1 });
             points.Add(new double[] { x2, y2 });
             current = new double[] { x3, y3 };
@@ -71,13 +61,8 @@ namespace java.awt.geom
             return new Rectangle2D.Double(x0, y0, x1 - x0, y1 - y0);
         }
 
-        public virtual int getWindingRule() => windingRule;
-
         public virtual void setWindingRule(int rule)
         {
-            if (rule != WIND_EVEN_ODD && rule != WIND_NON_ZERO)
-                throw new System.ArgumentException("winding rule must be WIND_EVEN_ODD or WIND_NON_ZERO");
-            windingRule = rule;
         }
 
         public virtual void reset()
@@ -85,16 +70,5 @@ namespace java.awt.geom
             points.Clear();
             current = subpathStart = null;
         }
-
-        private void RequireCurrent()
-        {
-            if (current == null)
-                throw new IllegalPathStateException("missing initial moveto in path definition");
-        }
-    }
-
-    public class IllegalPathStateException : java.lang.RuntimeException
-    {
-        public IllegalPathStateException(string message) : base(message) { }
     }
 }

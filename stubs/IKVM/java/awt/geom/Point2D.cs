@@ -1,4 +1,4 @@
-// Stand-in for IKVM's java.awt.geom.Point2D: a point with double coordinates.
+// Stand-in for IKVM's java.awt.geom.Point2D: a point; Float keeps float coordinates.
 namespace java.awt.geom
 {
     public abstract class Point2D
@@ -6,31 +6,10 @@ namespace java.awt.geom
         public abstract double getX();
         public abstract double getY();
 
-        public override string ToString() => GetType().Name + "[" + getX() + ", " + getY() + "]";
-
-        public class Double : Point2D
-        {
-            public double x;
-            public double y;
-
-            public Double() { }
-
-            public Double(double x, double y)
-            {
-                this.x = x;
-                this.y = y;
-            }
-
-            public override double getX() => x;
-            public override double getY() => y;
-        }
-
         public class Float : Point2D
         {
             public float x;
             public float y;
-
-            public Float() { }
 
             public Float(float x, float y)
             {

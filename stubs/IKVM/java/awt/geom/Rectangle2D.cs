@@ -31,8 +31,6 @@ namespace java.awt.geom
             return new Double(x0, y0, x1 - x0, y1 - y0);
         }
 
-        public override string ToString() => GetType().Name + "[x=" + getX() + ",y=" + getY() + ",w=" + getWidth() + ",h=" + getHeight() + "]";
-
         public class Double : Rectangle2D
         {
             public double x;

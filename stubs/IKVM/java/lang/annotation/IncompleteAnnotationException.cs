@@ -4,18 +4,9 @@ namespace java.lang.annotation
 {
     public class IncompleteAnnotationException : RuntimeException
     {
-        private readonly Class type;
-        private readonly string element;
-
         public IncompleteAnnotationException(Class annotationType, string elementName)
             : base(annotationType.getName() + " missing element " + elementName)
         {
-            type = annotationType;
-            element = elementName;
         }
-
-        public virtual Class annotationType() => type;
-
-        public virtual string elementName() => element;
     }
 }

@@ -17,7 +17,5 @@ namespace java.nio.charset
 
         /// <summary>The canonical name, upper case as Java gives it for the standard sets ("UTF-8").</summary>
         public string name() => encoding.WebName.ToUpperInvariant();
-
-        public override string ToString() => name();
     }
 }

@@ -3,7 +3,6 @@ namespace org.verapdf.core
 {
     public class VeraPDFException : java.lang.Exception
     {
-        public VeraPDFException(string message) : base(message) { }
         public VeraPDFException(string message, System.Exception cause) : base(message, cause) { }
     }
 }

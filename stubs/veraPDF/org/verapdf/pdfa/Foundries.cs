@@ -7,9 +7,6 @@ namespace org.verapdf.pdfa
 
         internal static void register(VeraPDFFoundry foundry) => instance = foundry;
 
-        public static VeraPDFFoundry defaultInstance()
-        {
-            return instance ?? throw new System.InvalidOperationException("No foundry registered: call PdfBoxFoundryProvider.initialise() first.");
-        }
+        public static VeraPDFFoundry defaultInstance() => instance;
     }
 }

@@ -1,6 +1,5 @@
 // The Apache CXF annotation interfaces that the attribute classes here implement,
 // with the elements' defaults.
-using System;
 using IKVM.Attributes;
 
 namespace org.apache.cxf.annotations
@@ -17,17 +16,9 @@ namespace org.apache.cxf.annotations
         EndpointProperty[] value();
     }
 
+    // Only the element type of EndpointProperties.value(): its attribute class stays out (SMock.cs).
     public interface EndpointProperty : java.lang.annotation.Annotation
     {
-        [AnnotationDefault(new string[0])]
-        string[] value();
-        string key();
-        [AnnotationDefault("")]
-        string @ref();
-        [AnnotationDefault(typeof(DEFAULT))]
-        java.lang.Class beanClass();
-
-        public sealed class DEFAULT { }
     }
 }
 

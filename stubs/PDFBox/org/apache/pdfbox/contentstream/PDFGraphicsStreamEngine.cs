@@ -1,7 +1,7 @@
 // Stand-in for PDFBox's org.apache.pdfbox.contentstream.PDFGraphicsStreamEngine: replays the paths
 // PdfPig reads from a page (user space, after the transformation matrix) through the path
-// callbacks, rectangles drawn with 're' through appendRectangle, then each image through
-// drawImage. Shadings are not reported.
+// callbacks and rectangles drawn with 're' through appendRectangle. Images and shadings are not
+// reported.
 using java.awt.geom;
 using org.apache.pdfbox.cos;
 using org.apache.pdfbox.pdmodel;
@@ -13,15 +13,11 @@ namespace org.apache.pdfbox.contentstream
 {
     public abstract class PDFGraphicsStreamEngine
     {
-        private readonly PDPage page;
         private PDGraphicsState graphicsState;
 
         protected PDFGraphicsStreamEngine(PDPage page)
         {
-            this.page = page;
         }
-
-        public PDPage getPage() => page;
 
         public PDGraphicsState getGraphicsState() => graphicsState;
 
@@ -38,19 +34,33 @@ namespace org.apache.pdfbox.contentstream
                     if (subpath.IsDrawnAsRectangle)
                     {
                         var r = subpath.GetDrawnRectangle().Value;
-                        appendRectangle(Point(r.BottomLeft), Point(r.BottomRight), Point(r.TopRight), Point(r.TopLeft));
+                        appendRectangle(Point(page, r.BottomLeft), Point(page, r.BottomRight), Point(page, r.TopRight), Point(page, r.TopLeft));
                         continue;
                     }
                     foreach (var command in subpath.Commands)
                     {
                         if (command is PdfSubpath.Move move)
-                            moveTo((float)move.Location.X, (float)move.Location.Y);
+                        {
+                            var (x, y) = At(page, move.Location);
+                            moveTo(x, y);
+                        }
                         else if (command is PdfSubpath.Line line)
-                            lineTo((float)line.To.X, (float)line.To.Y);
+                        {
+                            var (x, y) = At(page, line.To);
+                            lineTo(x, y);
+                        }
                         else if (command is PdfSubpath.CubicBezierCurve curve)
-                            curveTo((float)curve.FirstControlPoint.X, (float)curve.FirstControlPoint.Y, (float)curve.SecondControlPoint.X, (float)curve.SecondControlPoint.Y, (float)curve.EndPoint.X, (float)curve.EndPoint.Y);
+                        {
+                            var (x1, y1) = At(page, curve.FirstControlPoint);
+                            var (x2, y2) = At(page, curve.SecondControlPoint);
+                            var (x3, y3) = At(page, curve.EndPoint);
+                            curveTo(x1, y1, x2, y2, x3, y3);
+                        }
                         else if (command is PdfSubpath.BezierCurve other)
-                            lineTo((float)other.EndPoint.X, (float)other.EndPoint.Y);
+                        {
+                            var (x, y) = At(page, other.EndPoint);
+                            lineTo(x, y);
+                        }
                         else if (command is PdfSubpath.Close)
                             closePath();
                     }
@@ -70,11 +80,21 @@ namespace org.apache.pdfbox.contentstream
                 else
                     endPath();
             }
-            foreach (var image in content.GetImages())
-                drawImage(new PdfPigImage(image));
         }
 
-        private static Point2D Point(PdfPoint p) => new Point2D.Float((float)p.X, (float)p.Y);
+        /// <summary>A PdfPig point in user space: turned back from the page's /Rotate and moved off the crop box.</summary>
+        private static (float, float) At(PDPage page, PdfPoint p)
+        {
+            var box = page.getCropBox();
+            p = page.Unturn(p);
+            return ((float)p.X + box.getLowerLeftX(), (float)p.Y + box.getLowerLeftY());
+        }
+
+        private static Point2D Point(PDPage page, PdfPoint p)
+        {
+            var (x, y) = At(page, p);
+            return new Point2D.Float(x, y);
+        }
 
         public abstract void appendRectangle(Point2D p0, Point2D p1, Point2D p2, Point2D p3);
         public abstract void drawImage(PDImage pdImage);

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using org.apache.pdfbox.pdmodel.encryption;
 using UglyToad.PdfPig;
-using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Exceptions;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
@@ -72,27 +71,18 @@ namespace org.apache.pdfbox.pdmodel
             {
                 PdfPageBuilder pageBuilder;
                 if (page.SourceDocument != null)
-                {
                     pageBuilder = builder.AddPage(page.SourceDocument, page.SourceNumber);
-                    if (page.RotationChanged)
-                        pageBuilder.SetRotation(new PageRotationDegrees(page.getRotation()));
-                }
                 else
                 {
                     var box = page.getMediaBox();
                     pageBuilder = builder.AddPage(box.getWidth(), box.getHeight());
                 }
-                IReadOnlyList<Letter> last = null;
                 foreach (var shown in page.AddedText)
                 {
                     if (!fonts.TryGetValue(shown.Font.Standard14, out var font))
                         fonts[shown.Font.Standard14] = font = builder.AddStandard14Font(shown.Font.Standard14);
-                    // Text shown right after other text of the same line starts where that ended.
-                    var at = shown.ContinuesLine && last != null && last.Count > 0
-                        ? last[last.Count - 1].EndBaseLine
-                        : new PdfPoint(shown.X, shown.Y);
                     pageBuilder.SetTextAndFillColor(shown.Red, shown.Green, shown.Blue);
-                    last = pageBuilder.AddText(shown.Text, shown.FontSize, at, font);
+                    pageBuilder.AddText(shown.Text, shown.FontSize, new PdfPoint(shown.X, shown.Y), font);
                     pageBuilder.ResetColor();
                 }
             }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using org.apache.pdfbox.pdmodel.common;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
 
 namespace org.apache.pdfbox.pdmodel
 {
@@ -42,7 +43,19 @@ namespace org.apache.pdfbox.pdmodel
             }
         }
 
-        internal bool RotationChanged => rotation.HasValue && Content != null && rotation.Value != Content.Rotation.Value;
+        /// <summary>A point as PdfPig gives it (turned by the page's /Rotate, relative to the crop box)
+        /// in user space, relative to the crop box.</summary>
+        internal PdfPoint Unturn(PdfPoint p)
+        {
+            var box = Content.CropBox.Bounds;
+            switch (Content.Rotation.Value)
+            {
+                case 90: return new PdfPoint(box.Width - p.Y, p.X);
+                case 180: return new PdfPoint(box.Width - p.X, box.Height - p.Y);
+                case 270: return new PdfPoint(p.Y, box.Height - p.X);
+                default: return p;
+            }
+        }
 
         public int getRotation() => rotation ?? Content?.Rotation.Value ?? 0;
 

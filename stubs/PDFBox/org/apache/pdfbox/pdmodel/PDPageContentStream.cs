@@ -22,15 +22,12 @@ namespace org.apache.pdfbox.pdmodel
             internal float FontSize;
             internal float X;
             internal float Y;
-            internal bool ContinuesLine;
             internal byte Red;
             internal byte Green;
             internal byte Blue;
         }
 
         private readonly PDPage page;
-        private bool inText;
-        private bool lineStarted;
         private PDType1Font font;
         private float fontSize;
         private float lineX;
@@ -40,40 +37,30 @@ namespace org.apache.pdfbox.pdmodel
 
         public PDPageContentStream(PDDocument document, PDPage sourcePage, AppendMode appendContent, bool compress)
         {
-            page = sourcePage ?? throw new ArgumentNullException(nameof(sourcePage));
+            page = sourcePage;
         }
 
         public void beginText()
         {
-            if (inText)
-                throw new InvalidOperationException("Error: Nested beginText() calls are not allowed.");
-            inText = true;
             lineX = lineY = 0;
-            lineStarted = false;
         }
 
         public void endText()
         {
-            if (!inText)
-                throw new InvalidOperationException("Error: You must call beginText() before calling endText.");
-            inText = false;
         }
 
         /// <summary>Only the standard 14 fonts can be written.</summary>
         public void setFont(PDFont font, float fontSize)
         {
-            this.font = font as PDType1Font ?? throw new ArgumentException("only a standard 14 font can be written: " + font);
+            this.font = (PDType1Font)font;
             this.fontSize = fontSize;
         }
 
         /// <summary>Moves to the start of the next line, offset from the start of the current one.</summary>
         public void newLineAtOffset(float tx, float ty)
         {
-            if (!inText)
-                throw new InvalidOperationException("Error: must call beginText() before newLineAtOffset()");
             lineX += tx;
             lineY += ty;
-            lineStarted = false;
         }
 
         /// <summary>The fill colour, each component from 0 to 1.</summary>
@@ -91,10 +78,6 @@ namespace org.apache.pdfbox.pdmodel
 
         public void showText(string text)
         {
-            if (!inText)
-                throw new InvalidOperationException("Must call beginText() before showText()");
-            if (font == null)
-                throw new InvalidOperationException("Must call setFont() before showText()");
             page.AddedText.Add(new ShownText
             {
                 Text = text,
@@ -102,18 +85,14 @@ namespace org.apache.pdfbox.pdmodel
                 FontSize = fontSize,
                 X = lineX,
                 Y = lineY,
-                ContinuesLine = lineStarted,
                 Red = OnPaper(red),
                 Green = OnPaper(green),
                 Blue = OnPaper(blue)
             });
-            lineStarted = true;
         }
 
         public void close()
         {
-            if (inText)
-                throw new InvalidOperationException("Error: Unbalanced beginText/endText operators.");
         }
 
         private byte OnPaper(float component)

@@ -13,37 +13,8 @@ namespace org.apache.pdfbox.pdmodel
             this.pages = pages;
         }
 
-        public int getCount() => pages.Count;
-
-        public java.util.Iterator iterator() => new PageIterator(pages);
-
-        public IEnumerator<PDPage> GetEnumerator()
-        {
-            var it = iterator();
-            while (it.hasNext())
-                yield return (PDPage)it.next();
-        }
+        public IEnumerator<PDPage> GetEnumerator() => pages.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-        private sealed class PageIterator : java.util.Iterator
-        {
-            private readonly List<PDPage> pages;
-            private int index;
-
-            internal PageIterator(List<PDPage> pages)
-            {
-                this.pages = pages;
-            }
-
-            public bool hasNext() => index < pages.Count;
-
-            public object next()
-            {
-                if (index >= pages.Count)
-                    throw new System.InvalidOperationException("no more pages");
-                return pages[index++];
-            }
-        }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for PDFBox's org.apache.pdfbox.text.PDFTextStripper: hands each glyph of a page (PdfPig's
 // letters, in content order) to processTextPosition and writes the page's text, one line per
 // baseline, with a space where the gap between glyphs is wider than half a space. Article beads
-// are not read.
+// are not read, so separating by them changes nothing.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,13 +17,12 @@ namespace org.apache.pdfbox.text
         private int startPage = 1;
         private int endPage = int.MaxValue;
         private bool sortByPosition;
-        private bool shouldSeparateByBeads = true;
 
         public PDFTextStripper() { }
 
         public void setSortByPosition(bool newSortByPosition) => sortByPosition = newSortByPosition;
 
-        public void setShouldSeparateByBeads(bool aShouldSeparateByBeads) => shouldSeparateByBeads = aShouldSeparateByBeads;
+        public void setShouldSeparateByBeads(bool aShouldSeparateByBeads) { }
 
         /// <summary>The first page to write, counted from 1.</summary>
         public void setStartPage(int startPageValue) => startPage = startPageValue;

@@ -1,10 +1,9 @@
 // Stand-in for PDFBox's org.apache.pdfbox.text.TextPosition: one glyph shown on a page, from a
 // PdfPig letter. Coordinates are in points from the top-left of the crop box, Y at the baseline:
-// getX/getY as the page is displayed (its rotation applied), the *DirAdj ones turned so that the
-// glyph's text runs left to right.
+// getX/getY as the page is displayed (its current rotation applied), the *DirAdj ones turned so
+// that the glyph's text runs left to right.
 using org.apache.pdfbox.pdmodel;
 using org.apache.pdfbox.pdmodel.font;
-using org.apache.pdfbox.util;
 using UglyToad.PdfPig.Content;
 
 namespace org.apache.pdfbox.text
@@ -12,51 +11,46 @@ namespace org.apache.pdfbox.text
     public class TextPosition
     {
         private readonly string unicode;
-        private readonly float baseX, baseY, x, y, xDirAdj, yDirAdj, widthDirAdj, height, heightDir, widthOfSpace, fontSizeInPt;
+        private readonly float x, y, xDirAdj, yDirAdj, widthDirAdj, height, widthOfSpace, fontSizeInPt;
         private readonly PDFont font;
 
         internal TextPosition(PDPage page, Letter letter, PDFont font)
         {
             var box = page.getCropBox();
             float w = box.getWidth(), h = box.getHeight();
-            float ux = (float)letter.StartBaseLine.X - box.getLowerLeftX();
-            float uy = (float)letter.StartBaseLine.Y - box.getLowerLeftY();
+            var start = page.Unturn(letter.StartBaseLine);
+            float ux = (float)start.X, uy = (float)start.Y;
             unicode = letter.Value;
-            baseX = (float)letter.StartBaseLine.X;
-            baseY = (float)letter.StartBaseLine.Y;
             this.font = font;
-            switch (letter.TextOrientation)
-            {
-                case TextOrientation.Rotate90:
-                    xDirAdj = h - uy; yDirAdj = w - ux;
-                    break;
-                case TextOrientation.Rotate180:
-                    xDirAdj = w - ux; yDirAdj = uy;
-                    break;
-                case TextOrientation.Rotate270:
-                    xDirAdj = uy; yDirAdj = ux;
-                    break;
-                default:
-                    xDirAdj = ux; yDirAdj = h - uy;
-                    break;
-            }
+            // PdfPig's orientation is as the page is displayed; the direction in user space adds the
+            // page's /Rotate back (PdfPig's Rotate270 runs up the page, PDFBox's direction 90).
+            int shown = letter.TextOrientation == TextOrientation.Rotate270 ? 90
+                : letter.TextOrientation == TextOrientation.Rotate180 ? 180
+                : letter.TextOrientation == TextOrientation.Rotate90 ? 270 : 0;
+            Turn((shown + page.Content.Rotation.Value) % 360, ux, uy, w, h, out xDirAdj, out yDirAdj);
             widthDirAdj = (float)letter.Width;
-            heightDir = (float)System.Math.Abs(letter.GlyphRectangle.Height);
+            height = (float)System.Math.Abs(letter.GlyphRectangle.Height);
             fontSizeInPt = (float)letter.PointSize;
             widthOfSpace = SpaceWidth(letter);
-            switch (page.getRotation())
+            Turn(page.getRotation(), ux, uy, w, h, out x, out y);
+        }
+
+        /// <summary>A user-space point (ux, uy) from the top-left of the page turned by angle.</summary>
+        private static void Turn(int angle, float ux, float uy, float w, float h, out float x, out float y)
+        {
+            switch (angle)
             {
                 case 90:
-                    x = uy; y = ux; height = (float)System.Math.Abs(letter.GlyphRectangle.Width);
+                    x = uy; y = ux;
                     break;
                 case 180:
-                    x = w - ux; y = uy; height = heightDir;
+                    x = w - ux; y = uy;
                     break;
                 case 270:
-                    x = h - uy; y = w - ux; height = (float)System.Math.Abs(letter.GlyphRectangle.Width);
+                    x = h - uy; y = w - ux;
                     break;
                 default:
-                    x = xDirAdj; y = yDirAdj; height = heightDir;
+                    x = ux; y = h - uy;
                     break;
             }
         }
@@ -87,16 +81,11 @@ namespace org.apache.pdfbox.text
         public float getXDirAdj() => xDirAdj;
         public float getYDirAdj() => yDirAdj;
         public float getWidthDirAdj() => widthDirAdj;
-        /// <summary>The glyph's height as the page is displayed.</summary>
+        /// <summary>The glyph's height; PDFBox gives the same value for both.</summary>
         public float getHeight() => height;
-        /// <summary>The glyph's height in the direction of the text.</summary>
-        public float getHeightDir() => heightDir;
+        public float getHeightDir() => height;
         public float getWidthOfSpace() => widthOfSpace;
         public float getFontSizeInPt() => fontSizeInPt;
         public PDFont getFont() => font;
-        /// <summary>Size and baseline start in user space.</summary>
-        public Matrix getTextMatrix() => new Matrix(fontSizeInPt, 0, 0, fontSizeInPt, baseX, baseY);
-
-        public override string ToString() => unicode;
     }
 }

@@ -26,7 +26,5 @@ namespace org.apache.pdfbox.pdmodel.common
         public float getUpperRightY() => upperRightY;
         public float getWidth() => upperRightX - lowerLeftX;
         public float getHeight() => upperRightY - lowerLeftY;
-
-        public override string ToString() => "[" + lowerLeftX + "," + lowerLeftY + "," + upperRightX + "," + upperRightY + "]";
     }
 }

@@ -12,7 +12,5 @@ namespace org.apache.pdfbox.pdmodel.font
         }
 
         public virtual string getName() => name;
-
-        public override string ToString() => GetType().Name + " " + name;
     }
 }
