@@ -48,7 +48,8 @@ internal abstract partial class BitmapDithering
 
     /// <summary>
     /// Ordered dither of 8-bit gray data into 1 bit per pixel with the 16x16 Bayer matrix. The
-    /// percent blends the threshold from a flat 128 (0) to the full matrix (100).
+    /// percent blends the threshold from a flat 128 (0) to the full matrix (100). The gray level
+    /// is scaled to 0..256 so that white passes even the matrix's 255.
     /// </summary>
     internal unsafe static void BayerDither(BitmapData sourceImage, BitmapData destImage, int ditherPercent, int width, int height)
     {
@@ -63,7 +64,7 @@ internal abstract partial class BitmapDithering
                 if ((x & 7) == 0)
                     destRow[x >> 3] = 0;
                 int threshold = 128 + (matrix[y & 15, x & 15] - 128) * ditherPercent / 100;
-                if (sourceRow[x] > threshold)
+                if (sourceRow[x] * 256 / 255 > threshold)
                     destRow[x >> 3] |= (byte)(0x80 >> (x & 7));
             }
             sourceRow += sourceImage.Stride;

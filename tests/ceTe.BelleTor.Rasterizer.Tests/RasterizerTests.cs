@@ -144,21 +144,23 @@ namespace ceTe.BelleTor.Rasterizer.Tests
         }
 
         [Fact]
-        public void Bayer_dither_whitens_one_cell_of_each_16x16_tile_per_gray_level()
+        public void Bayer_dither_keeps_white_and_black_clean_and_whitens_one_cell_of_each_tile_per_gray_level()
         {
-            // At 100 percent a pixel of level v is white where the matrix holds less than v: v
-            // cells of every tile when the matrix holds each of 0..255 once.
-            const string darkGray = "0.0353 g 0 0 200 32 re f";
+            // At 100 percent a gray pixel of level v is white where the matrix holds less than v:
+            // v cells of every 16x16 tile, as the matrix holds each of 0..255 once; white paper
+            // stays white and black stays black.
+            const string page = "0 g 0 0 64 32 re f 0.5 g 64 0 64 32 re f";
             int level;
-            using (Bitmap gray = DrawPage(darkGray, new PngImageFormat(PngColorFormat.Grayscale), ImageSize.Dpi72))
-                level = gray.GetPixel(0, 0).R;
+            using (Bitmap gray = DrawPage(page, new PngImageFormat(PngColorFormat.Grayscale), ImageSize.Dpi72))
+                level = gray.GetPixel(96, 16).R;
             var colorFormat = PngColorFormat.Monochrome;
             colorFormat.DitheringAlgorithm = DitheringAlgorithm.Bayer;
             colorFormat.DitheringPercent = 100;
-            using (Bitmap image = DrawPage(darkGray, new PngImageFormat(colorFormat), ImageSize.Dpi72))
+            using (Bitmap image = DrawPage(page, new PngImageFormat(colorFormat), ImageSize.Dpi72))
             {
-                Bitmap tiles = image.Clone(new Rectangle(0, 0, 192, 32), image.PixelFormat);
-                Assert.Equal(level / 256.0, WhiteShare(tiles), 6);
+                Assert.Equal(0, WhiteShare(image.Clone(new Rectangle(0, 0, 64, 32), image.PixelFormat)));
+                Assert.Equal(level / 256.0, WhiteShare(image.Clone(new Rectangle(64, 0, 64, 32), image.PixelFormat)), 6);
+                Assert.Equal(1, WhiteShare(image.Clone(new Rectangle(128, 0, 64, 32), image.PixelFormat)));
             }
         }
 
