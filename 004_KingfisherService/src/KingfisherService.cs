@@ -19,6 +19,7 @@ namespace Kingfisher.Service
     /// <summary>
     /// The Windows service "Welsavex Kingfisher" that Program.Main hands to the service control manager.
     /// On start it upgrades and loads the job definitions and runs each job once on a worker thread.
+    /// Paused, each worker waits before its next file.
     /// </summary>
     public partial class KingfisherService : ServiceBase
     {
@@ -26,6 +27,8 @@ namespace Kingfisher.Service
 
         private readonly List<JobThreadSet> _workers = new List<JobThreadSet>();
         private readonly List<LogHelper> _logs = new List<LogHelper>();
+        // Reset while the service is paused: each job's worker waits on it before its next file.
+        private readonly ManualResetEvent _running = new ManualResetEvent(true);
         private volatile bool _stopping;
 
         public KingfisherService()
@@ -41,9 +44,20 @@ namespace Kingfisher.Service
             new Thread(StartJobs) { IsBackground = true, Name = "Kingfisher start" }.Start();
         }
 
+        protected override void OnPause()
+        {
+            _running.Reset();
+        }
+
+        protected override void OnContinue()
+        {
+            _running.Set();
+        }
+
         protected override void OnStop()
         {
             _stopping = true;
+            _running.Set();
             lock (_workers)
                 foreach (JobThreadSet worker in _workers)
                     worker.JobThread.Join(TimeSpan.FromSeconds(30));
@@ -101,13 +115,26 @@ namespace Kingfisher.Service
             {
                 KingFisherArguments arguments = new KingFisherArguments();
                 KingfisherArguementHelper.AssingParametersToServer(job, arguments);
-                foreach (string file in SourceFiles(arguments))
+                JobState state = JobState.Finished;
+                // A source that is one file is read alone; the arguments hold its folder.
+                foreach (string file in File.Exists(job.JobSource.LocationPath) ? new[] { job.JobSource.LocationPath } : SourceFiles(arguments))
                 {
+                    _running.WaitOne();
                     if (_stopping)
+                    {
+                        state = JobState.ServiceRestarted;
                         break;
-                    ExtractFile(file, job, arguments, log);
+                    }
+                    try
+                    {
+                        ExtractFile(file, job, arguments, log);
+                    }
+                    catch (Exception ex) when (arguments.ContinueOnError)
+                    {
+                        log.AppendError("The file " + file + " could not be read: ", ex);
+                    }
                 }
-                status.SetRunStatus(JobState.Finished, logFile);
+                status.SetRunStatus(state, logFile);
             }
             catch (Exception ex)
             {

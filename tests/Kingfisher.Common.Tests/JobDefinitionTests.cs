@@ -162,6 +162,28 @@ namespace Kingfisher.Common.Tests
         }
 
         [Fact]
+        public void OldJobsSharingACurrentJobsIdAreEachRenumberedAndTheCurrentFileStays()
+        {
+            _install.Run(() =>
+            {
+                string work = JobFiles.Folder("work");
+                string current = JobFiles.WriteRenameJob("10001");
+                string currentText = File.ReadAllText(current);
+                foreach (string name in new[] { "a", "b", "c" })
+                    File.WriteAllText(Path.Combine(PathHelper.GetConditionsDirectory(), name + ".xml"),
+                        "<pdfsplitterJob><jobid>10001</jobid><operation>renametext</operation><conditionname>Old " + name + "</conditionname>" +
+                        "<sourcefiles>" + work + "/in</sourcefiles><sourcetype>folder</sourcetype><target>" + work + "/out</target><splitmode>0</splitmode></pdfsplitterJob>");
+
+                new JobdefinationUpgrade().UpgradeAllFiles();
+
+                List<JobDefinitionModel> jobs = new JobDefinitionHelper().GetKingfisherJobs();
+                Assert.Equal(currentText, File.ReadAllText(current));
+                Assert.Equal(new[] { "Invoices", "Old a", "Old b", "Old c" }, jobs.Select(j => j.CondtionName).OrderBy(n => n));
+                Assert.Equal(4, jobs.Select(j => j.JobID).Distinct().Count());
+            });
+        }
+
+        [Fact]
         public void ListsTheJobsWithTheirRunDates()
         {
             _install.Run(() =>

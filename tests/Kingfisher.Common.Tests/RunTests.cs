@@ -59,7 +59,8 @@ namespace Kingfisher.Common.Tests
                     MergeExtractedPages = "-mergeextractmatch",
                     CropTable = true,
                     Value1Location = "1,2,3,4",
-                    MinColumns = 0
+                    MinColumns = 0,
+                    ContinueOnError = true
                 };
                 job.JobSource.LocationPath = Path.Combine(input, "a.pdf");
                 job.SmartExtraction.Add(new TextExtraction { Location = "5,6,7,8" });
@@ -71,6 +72,7 @@ namespace Kingfisher.Common.Tests
                 Assert.Equal(input, arguments.outputPath);
                 Assert.Equal(3, arguments.distribute);
                 Assert.True(arguments.IncludeSubfolders);
+                Assert.True(arguments.ContinueOnError);
                 Assert.True(arguments.enableParallelOperation);
                 Assert.True(arguments.spliTchanage);
                 Assert.False(arguments.engineMode0);

@@ -28,11 +28,11 @@ namespace Kingfisher.Common.JobStatus
         }
 
         /// <summary>
-        /// Stores the job's state, with the log of its run and the time it was set.
+        /// Stores the job's state, with the log of its run and the time (UTC) it was set.
         /// </summary>
         public void SetRunStatus(JobState state, string logFile)
         {
-            KingfisherJobStatusModel status = new KingfisherJobStatusModel { JobID = Path.GetFileNameWithoutExtension(JobStatusPath), Status = state, LogFile = logFile, LastRunDate = DateTime.Now.ToString("u") };
+            KingfisherJobStatusModel status = new KingfisherJobStatusModel { JobID = Path.GetFileNameWithoutExtension(JobStatusPath), Status = state, LogFile = logFile, LastRunDate = DateTime.UtcNow.ToString("u") };
             Directory.CreateDirectory(Path.GetDirectoryName(JobStatusPath));
             using (FileStream fs = new FileStream(JobStatusPath, FileMode.Create, FileAccess.Write, FileShare.Read))
                 new XmlSerializer(typeof(KingfisherJobStatusModel)).Serialize(fs, status);

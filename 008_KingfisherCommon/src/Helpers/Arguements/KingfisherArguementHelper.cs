@@ -25,6 +25,7 @@ namespace Kingfisher.Common.Helpers.Arguements
             kingFisher.csv = job.GetOutputFormat().ToLower().Trim() == "csv";//csv
             kingFisher.ignorecaseFilters = job.GetIgnoreCaseForFilters().ParseToBool();
             kingFisher.IncludeSubfolders = job.GetSubfolders().ParseToBool();
+            kingFisher.ContinueOnError = job.ContinueOnError;
             // The input is always a folder: the file's parent for a file path, else the path as
             // given.
             if (ReadFileState.GetFileProperties(job.JobSource.LocationPath).IsDirectory)

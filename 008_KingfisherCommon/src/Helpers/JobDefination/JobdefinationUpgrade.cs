@@ -34,11 +34,14 @@ namespace Kingfisher.Common.Helpers.JobDefination
 
         /// <summary>
         /// Gives each loaded job a unique JobID, backs up files older than 2.1, and repoints
-        /// FilePath and the live log at the new JobID. Returns the jobs in input order.
+        /// FilePath and the live log at the new JobID. Returns the current jobs (2.1 and above),
+        /// then the older ones, each in input order.
         /// </summary>
         private List<JobDefinitionModel> UpgradeBackedUpJobs(List<JobDefinitionModel> oldJobs)
         {
             List<string> usedJobIDs = new List<string>();
+            // Current jobs are not saved again, so they hold their IDs before old ones are numbered.
+            oldJobs = oldJobs.OrderBy(job => job.KingfisherVersion < 2.1f).ToList();
 
             int count = 0;
             List<JobDefinitionModel> Final = new List<JobDefinitionModel>();
@@ -64,6 +67,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                         tempJob.JobID = count.ToString();
                         JobDefinitionHelper.SaveNextJobID(tempJob.JobID);
                     }
+                    usedJobIDs.Add(tempJob.JobID);
                 }
                 else
                 {
