@@ -48,19 +48,27 @@ namespace Kingfisher.Service.Tests
                 return reader.ReadToEnd();
         }
 
+        /// <summary>
+        /// A service paused before it starts, running job 10001 over one invoice.
+        /// </summary>
+        static ControlledService StartPausedOverOneInvoice()
+        {
+            Directory.CreateDirectory(Work("in"));
+            ServiceStartTests.WriteInvoice(Path.Combine(Work("in"), "a.pdf"), "INV-1001");
+            ServiceStartTests.WriteJob(PathHelper.GetInstallDirectory(), "10001", "in");
+            ControlledService service = new ControlledService();
+            service.Pause();
+            service.Start();
+            WaitForStatus("10001", "Running");
+            return service;
+        }
+
         [Fact]
         public void APausedServiceReadsNoFileUntilItIsContinued()
         {
             _install.Run(() =>
             {
-                Directory.CreateDirectory(Work("in"));
-                ServiceStartTests.WriteInvoice(Path.Combine(Work("in"), "a.pdf"), "INV-1001");
-                ServiceStartTests.WriteJob(PathHelper.GetInstallDirectory(), "10001", "in");
-                ControlledService service = new ControlledService();
-
-                service.Pause();
-                service.Start();
-                WaitForStatus("10001", "Running");
+                ControlledService service = StartPausedOverOneInvoice();
                 Thread.Sleep(3000);
                 Assert.DoesNotContain("a.pdf", JobLog("10001"));
 
@@ -76,14 +84,7 @@ namespace Kingfisher.Service.Tests
         {
             _install.Run(() =>
             {
-                Directory.CreateDirectory(Work("in"));
-                ServiceStartTests.WriteInvoice(Path.Combine(Work("in"), "a.pdf"), "INV-1001");
-                ServiceStartTests.WriteJob(PathHelper.GetInstallDirectory(), "10001", "in");
-                ControlledService service = new ControlledService();
-
-                service.Pause();
-                service.Start();
-                WaitForStatus("10001", "Running");
+                ControlledService service = StartPausedOverOneInvoice();
                 service.Stop();
 
                 Assert.Contains("<Status>ServiceRestarted</Status>", WaitForStatus("10001", "ServiceRestarted"));
