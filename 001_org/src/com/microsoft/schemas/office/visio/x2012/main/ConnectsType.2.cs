@@ -2,7 +2,7 @@ namespace com.microsoft.schemas.office.visio.x2012.main
 {
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface ConnectsType : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface ConnectsType : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Schema type handed to every Factory call, so the loader builds and checks objects as
 		// this connection list.
