@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 {
 	[Implements(new string[]{"org.apache.xmlbeans.XmlString"})]
 	[SourceFile(null)]
-	public interface STCrosses:org.apache.xmlbeans.XmlString
+	public partial interface STCrosses:org.apache.xmlbeans.XmlString
 	{
 		
 		// The result is one of the table's members, so intValue() can be compared against the INT_
@@ -36,7 +36,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		
 		[System.Serializable]
 		[SourceFile(null)]
-		public sealed class Enum:org.apache.xmlbeans.StringEnumAbstractBase, System.Runtime.Serialization.IObjectReference
+		public sealed partial class Enum:org.apache.xmlbeans.StringEnumAbstractBase, System.Runtime.Serialization.IObjectReference
 		{
 			
 			/// <summary>
