@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 {
 	[Implements(new string[]{"org.apache.xmlbeans.XmlString"})]
 	[SourceFile(null)]
-	public interface STLayoutMode:org.apache.xmlbeans.XmlString
+	public partial interface STLayoutMode:org.apache.xmlbeans.XmlString
 	{
 		
 		// The result is one of the table's members, so intValue() can be compared against INT_EDGE
