@@ -14,10 +14,10 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         "org.apache.xmlbeans.XmlInt"
     })]
-    public interface STCoordinate32 : org.apache.xmlbeans.XmlInt, org.apache.xmlbeans.XmlLong, org.apache.xmlbeans.XmlInteger, org.apache.xmlbeans.XmlDecimal, org.apache.xmlbeans.XmlAnySimpleType, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+    public partial interface STCoordinate32 : org.apache.xmlbeans.XmlInt, org.apache.xmlbeans.XmlLong, org.apache.xmlbeans.XmlInteger, org.apache.xmlbeans.XmlDecimal, org.apache.xmlbeans.XmlAnySimpleType, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
     {
         [SourceFile(null)]
-        public sealed class Factory : java.lang.Object
+        public sealed partial class Factory : java.lang.Object
         {
             /// <summary>
             /// NoInlining keeps each factory method as its own frame in stack traces.
