@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.drawingml.x2006.main.STPercentage" })]
 	[global::IKVM.Attributes.SourceFile(null)]
-	public interface STFixedPercentage : org.openxmlformats.schemas.drawingml.x2006.main.STPercentage, org.apache.xmlbeans.XmlInt, org.apache.xmlbeans.XmlLong, org.apache.xmlbeans.XmlInteger, org.apache.xmlbeans.XmlDecimal, org.apache.xmlbeans.XmlAnySimpleType, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	public partial interface STFixedPercentage : org.openxmlformats.schemas.drawingml.x2006.main.STPercentage, org.apache.xmlbeans.XmlInt, org.apache.xmlbeans.XmlLong, org.apache.xmlbeans.XmlInteger, org.apache.xmlbeans.XmlDecimal, org.apache.xmlbeans.XmlAnySimpleType, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 	{
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields
@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// Static-only entry point for creating and parsing values of this type. The private
 		// constructor keeps it from being instantiated.
 		[global::IKVM.Attributes.SourceFile(null)]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private Factory()
