@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.picture
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile("build/main/org/openxmlformats/schemas/drawingml/x2006/picture/CTPicture.java")]
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTPicture : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTPicture : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Schema type that every Factory call below hands to the loader. A factory method copied
 		// in from another type must have this reference swapped, or it would load against the
@@ -33,7 +33,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.picture
 		
 		// Holder of static entry points only; nothing here keeps state between calls.
 		[global::IKVM.Attributes.SourceFile("build/main/org/openxmlformats/schemas/drawingml/x2006/picture/CTPicture.java")]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			/// <summary>
 			/// Every parse overload casts the loader's result to CTPicture. If the returned object
