@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.picture
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile("build/main/org/openxmlformats/schemas/drawingml/x2006/picture/CTPictureNonVisual.java")]
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTPictureNonVisual : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTPictureNonVisual : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Schema type that each Factory call passes to the loader. It must stay this interface's
 		// own type; reusing the picture's type here would produce objects of the wrong shape.
@@ -29,7 +29,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.picture
 		
 		// Static entry points only; instances are neither needed nor allowed.
 		[global::IKVM.Attributes.SourceFile("build/main/org/openxmlformats/schemas/drawingml/x2006/picture/CTPictureNonVisual.java")]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			/// <summary>
 			/// Empty element with no options; its two children are added through the addNew
