@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
     /// </summary>
     [SourceFile(null)]
     [Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-    public interface CTGraphicalObjectFrame : XmlObject, XmlTokenSource
+    public partial interface CTGraphicalObjectFrame : XmlObject, XmlTokenSource
     {
         
         // Schema type of the frame element. Every Factory method passes it to POIXMLTypeLoader,
@@ -78,7 +78,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
         void unsetFPublished();
         
         [SourceFile(null)]
-        public sealed class Factory : Object
+        public sealed partial class Factory : Object
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             public static CTGraphicalObjectFrame newInstance()
