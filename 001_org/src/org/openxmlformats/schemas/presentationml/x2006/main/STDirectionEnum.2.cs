@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
     [Serializable]
     [SourceFile(null)]
     [NonNestedOuterClass("org.openxmlformats.schemas.presentationml.x2006.main.STDirection")]
-    public sealed class STDirectionEnum : org.apache.xmlbeans.StringEnumAbstractBase, IObjectReference
+    public sealed partial class STDirectionEnum : org.apache.xmlbeans.StringEnumAbstractBase, IObjectReference
     {
         /// <summary>
         /// Must match the ints given to the constructors in the static constructor: forInt(1)
