@@ -16,12 +16,12 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// These are the shared instances for the six keywords. Within one process, equal keywords
 		// are the same object.
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum NUM;
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum PERCENT;
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum MAX;
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum MIN;
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum FORMULA;
-		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum PERCENTILE;
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum NUM = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("num");
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum PERCENT = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("percent");
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum MAX = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("max");
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum MIN = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("min");
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum FORMULA = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("formula");
+		public static readonly org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum PERCENTILE = org.openxmlformats.schemas.spreadsheetml.x2006.main.STCfvoType.Enum.forString("percentile");
 		// Every instance has one of these numbers from 1 to 6, so code can switch on intValue()
 		// instead of comparing keyword strings.
 		public const int INT_NUM = (int) 1;
