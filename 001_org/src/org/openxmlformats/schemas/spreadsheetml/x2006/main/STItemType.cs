@@ -23,7 +23,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		"org.apache.xmlbeans.XmlString"
 	})]
 	[SourceFile("STItemType.java")]
-	public interface STItemType : XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
+	public partial interface STItemType : XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
 	{
 		// The schema type passed to every Factory call. All Factory casts to STItemType depend on
 		// it.
@@ -210,7 +210,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// One shared instance per item kind, held in enumTable.
 		[Serializable]
 		[SourceFile("STItemType.java")]
-		public sealed class Enum : StringEnumAbstractBase, IObjectReference
+		public sealed partial class Enum : StringEnumAbstractBase, IObjectReference
 		{
 			internal const int INT_DATA = 1;
 
@@ -347,7 +347,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 
 		// Static entry points only. The private constructor stops instances being made.
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			public static STItemType newValue(object obj)
 			{
