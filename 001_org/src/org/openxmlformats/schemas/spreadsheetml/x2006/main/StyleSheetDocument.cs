@@ -15,14 +15,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"org.apache.xmlbeans.XmlObject"})]
-	public interface StyleSheetDocument : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface StyleSheetDocument : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		/// <summary>
 		/// A factory class with static methods for creating instances
 		/// of this type.
 		/// </summary>
 		[global::IKVM.Attributes.SourceFileAttribute(null)]
-		public sealed new class Factory : java.lang.Object
+		public sealed new partial class Factory : java.lang.Object
 		{
 			/// <summary>
 			/// NoInlining keeps each factory method as a separate stack frame that the JIT cannot
