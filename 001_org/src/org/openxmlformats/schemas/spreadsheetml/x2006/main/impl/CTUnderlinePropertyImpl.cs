@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
     public class CTUnderlinePropertyImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, CTUnderlineProperty, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
 
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName VAL_QNAME;
+        private static javax.xml.@namespace.QName VAL_QNAME = new javax.xml.@namespace.QName("", "val");
 
         // An absent attribute falls back to the schema default, and null is returned only when no
         // default exists either.
