@@ -6,7 +6,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] {"org.apache.xmlbeans.XmlObject"})]
-	public interface CTSdtEndPr : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTSdtEndPr : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Schema type that every loader call below passes along. The cast on each result depends
 		// on the loaded object being of this type.
