@@ -8,7 +8,7 @@ using ikvm.@internal;
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 {
 	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTSignedHpsMeasure : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTSignedHpsMeasure : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 	{
 		public sealed class Factory : java.lang.Object
 		{
