@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
 	[global::IKVM.Attributes.SourceFile(null)]
-	public interface CTSym : XmlObject, XmlTokenSource
+	public partial interface CTSym : XmlObject, XmlTokenSource
 	{
         // OriginalName keeps the Java-side name "type". Every Factory method passes this
         // SchemaType to the loader.
@@ -65,7 +65,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         }
 
         [global::IKVM.Attributes.SourceFile(null)]
-        public sealed class Factory : global::java.lang.Object
+        public sealed partial class Factory : global::java.lang.Object
         {
 
             /// <summary>
