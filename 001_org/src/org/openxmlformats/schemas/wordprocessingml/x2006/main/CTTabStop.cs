@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
 	[global::IKVM.Attributes.SourceFile(null)]
-	public interface CTTabStop : XmlObject, XmlTokenSource
+	public partial interface CTTabStop : XmlObject, XmlTokenSource
 	{
         // OriginalName preserves the Java-side name "type". This is the SchemaType that every
         // Factory call hands to the loader.
@@ -71,7 +71,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         }
 
         [global::IKVM.Attributes.SourceFile(null)]
-        public sealed class Factory : global::java.lang.Object
+        public sealed partial class Factory : global::java.lang.Object
         {
 
             /// <summary>
