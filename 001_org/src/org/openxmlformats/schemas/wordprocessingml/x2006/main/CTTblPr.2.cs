@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
   /// </summary>
   [global::IKVM.Attributes.SourceFile(null)]
   [global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblPrBase" })]
-  public interface CTTblPr : global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblPrBase, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+  public partial interface CTTblPr : global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTblPrBase, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
   {
     [global::IKVM.Attributes.SourceFile(null)]
     public sealed partial class Factory : global::java.lang.Object
