@@ -5,7 +5,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 	[global::IKVM.Attributes.Implements(new string[]{"org.apache.xmlbeans.XmlObject"})]
 	[global::IKVM.Attributes.SourceFile("CTVerticalJc.java")]
-	public interface CTVerticalJc : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTVerticalJc : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 	{
 		[global::IKVM.Attributes.SourceFile("CTVerticalJc.java")]
 		public sealed partial class Factory : java.lang.Object
