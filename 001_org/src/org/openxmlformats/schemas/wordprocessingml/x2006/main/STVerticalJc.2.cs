@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main;
 /// </summary>
 [SourceFile(null)]
 [Implements(new string[] { "org.apache.xmlbeans.XmlString" })]
-public interface STVerticalJc : global::org.apache.xmlbeans.XmlString, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+public partial interface STVerticalJc : global::org.apache.xmlbeans.XmlString, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 {
 	[SourceFile(null)]
 	[Serializable]
