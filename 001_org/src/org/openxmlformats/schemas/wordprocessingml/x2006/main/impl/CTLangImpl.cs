@@ -18,7 +18,7 @@ public class CTLangImpl : global::org.apache.xmlbeans.impl.values.XmlComplexCont
 	private const long serialVersionUID = 1L;
 
 	[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-	private static QName valQName;
+	private static QName valQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "val");
 
 	// Returns the untyped object value, or null when val is absent.
 	[MethodImpl(MethodImplOptions.NoInlining)]
