@@ -688,7 +688,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			
-			public object remove(int index)
+			public override object remove(int index)
 			{
 				// The element is read before removal, since removePermEnd shifts later elements
 				// down and the index would then name a different one.
@@ -698,7 +698,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public void add(int index, object element)
+			public override void add(int index, object element)
 			{
 				object obj = element;
 				if (element != null)
@@ -729,7 +729,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object set(int index, object element)
+			public override object set(int index, object element)
 			{
 				object obj = element;
 				if (element != null)
@@ -744,7 +744,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object get(int index)
+			public override object get(int index)
 			{
 				return bnzh.getPermEndArray(index);
 			}
