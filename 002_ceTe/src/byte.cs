@@ -89,7 +89,7 @@ internal partial class MedianCutQuantizer
 	private ColorBox add_minmax(ColorBox tmpCube)
 	{
 		// Min starts at 255 and max at 0, so the first entry sets both. The scan runs from lower
-		// up to, but not including, upper; an empty range leaves min 255 and max 0.
+		// up to and including upper; an empty range leaves min 255 and max 0.
 		tmpCube.rMin = 255;
 		tmpCube.rMax = 0;
 		tmpCube.gMin = 255;
@@ -97,7 +97,7 @@ internal partial class MedianCutQuantizer
 		tmpCube.bMin = 255;
 		tmpCube.bMax = 0;
 
-		for (int i = tmpCube.lower; i < tmpCube.upper; i++)
+		for (int i = tmpCube.lower; i <= tmpCube.upper; i++)
 		{
 			int color = entry_table[i];
 
