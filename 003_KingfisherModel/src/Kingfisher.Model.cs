@@ -24,7 +24,7 @@ namespace Kingfisher.Model
 			set
 			{
 				name = value;
-				RaisePropertyChanged("name");
+				RaisePropertyChanged("Name");
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Kingfisher.Model
 				// is required here; without it the parameter would be assigned to itself and the
 				// field would never change.
 				this.value = value;
-				RaisePropertyChanged("value");
+				RaisePropertyChanged("Value");
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace Kingfisher.Model
 			set
 			{
 				toolTip = value;
-				RaisePropertyChanged("toolTip");
+				RaisePropertyChanged("ToolTip");
 			}
 		}
 		#region "Property Changed"
