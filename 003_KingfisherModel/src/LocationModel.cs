@@ -93,9 +93,9 @@ namespace Kingfisher.Model
                 {
                     this.locationPath = this.locationPath.Trim();
                 }
-                // The event carries the field name, not "LocationPath", so bindings to
-                // LocationPath are not refreshed by this call.
-                this.RaisePropertyChanged("locationPath");
+                // The event carries the property name, so bindings to
+                // LocationPath are refreshed by this call.
+                this.RaisePropertyChanged("LocationPath");
             }
         }
 
@@ -109,8 +109,8 @@ namespace Kingfisher.Model
             set
             {
                 this.locationType = value;
-                // This raises the event for the path name rather than "LocationType".
-                this.RaisePropertyChanged("locationPath");
+                // This raises the event for "LocationType".
+                this.RaisePropertyChanged("LocationType");
             }
         }
 
@@ -126,8 +126,8 @@ namespace Kingfisher.Model
                 // Changing the type raises a path change too, so a listener can validate the path
                 // again.
                 this.wfsType = value;
-                this.RaisePropertyChanged("wfsType");
-                this.RaisePropertyChanged("locationPath");
+                this.RaisePropertyChanged("WFSType");
+                this.RaisePropertyChanged("LocationPath");
             }
         }
 
