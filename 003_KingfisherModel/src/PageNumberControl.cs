@@ -14,8 +14,8 @@ namespace Kingfisher.Model
         {
             get { return currentPage; }
             set { currentPage = value;
-            // Raises "currentPage" rather than "CurrentPage".
-            this.RaisePropertyChanged("currentPage");
+            // Raises "CurrentPage" so bound controls refresh.
+            this.RaisePropertyChanged("CurrentPage");
             }
         }
 
@@ -25,7 +25,7 @@ namespace Kingfisher.Model
             set
             {
                 pageCount = value;
-                this.RaisePropertyChanged("pageCount");
+                this.RaisePropertyChanged("PageCount");
             }
         }
 
@@ -40,8 +40,7 @@ namespace Kingfisher.Model
         }
 
         /// <summary>
-        /// Only the column "CurrentPage1" is checked, so validation bound to CurrentPage never
-        /// reports a page beyond PageCount.
+        /// Only the column "CurrentPage" is checked; it reports a page beyond PageCount.
         /// </summary>
         public string this[string columnName]
         {
@@ -49,7 +48,7 @@ namespace Kingfisher.Model
             {
                 string result = string.Empty;
 
-                if (columnName == "CurrentPage1")
+                if (columnName == "CurrentPage")
                 {
                     if (this.CurrentPage > this.PageCount)
                     {

@@ -91,6 +91,18 @@ namespace Kingfisher.Model.Tests
         }
     }
 
+    public class PageNumberTests
+    {
+        [Fact]
+        public void CurrentPageBeyondThePageCountIsReported()
+        {
+            var pages = new PageNumberControl { PageCount = 3, CurrentPage = 5 };
+            Assert.Equal("Current Page Cannot Be Greater than the page count", pages["CurrentPage"]);
+            pages.CurrentPage = 3;
+            Assert.Equal(string.Empty, pages["CurrentPage"]);
+        }
+    }
+
     public class InstallLayoutTests
     {
         public class Probe : MarshalByRefObject
