@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Kingfisher.Model
 {
     /// <summary>
-    /// The event names are the lowercase field names, so bindings to the property names are not
+    /// The event names are the property names, so bindings to the properties are
     /// refreshed.
     /// </summary>
     public class PageTextMatched: INotifyPropertyChanged
@@ -15,7 +15,7 @@ namespace Kingfisher.Model
         {
             get { return textExtracted; }
             set { textExtracted = value;
-            this.RaisePropertyChanged("textExtracted");
+            this.RaisePropertyChanged("TextExtracted");
             }
 
         }
@@ -25,7 +25,7 @@ namespace Kingfisher.Model
             set
             {
                 pageNumber = value;
-                this.RaisePropertyChanged("pageNumber");
+                this.RaisePropertyChanged("PageNumber");
 
             }
         }
