@@ -274,9 +274,8 @@ namespace Kingfisher.Model
             set
             {
                 this.groupExcluded = value;
-                // Only Excluded raises its own property name; GroupExcluded and GroupID raise
-                // field names.
-                this.RaisePropertyChanged("groupExcluded");
+                // Excluded, GroupExcluded and GroupID raise their own property names.
+                this.RaisePropertyChanged("GroupExcluded");
             }
         }
         public int ID { get; set; }
@@ -293,7 +292,7 @@ namespace Kingfisher.Model
             set
             {
                 this.groupID = value;
-                this.RaisePropertyChanged("groupID");
+                this.RaisePropertyChanged("GroupID");
             }
         }
 
