@@ -91,9 +91,9 @@ namespace Kingfisher.Model
             set
             {
                 expression = value;
-                // The name raised here is lowercase, so a binding to "Expression" does not refresh
+                // The name raised here matches the property, so a binding to "Expression" refreshes
                 // from this event.
-                RaisePropertyChanged("expression");
+                RaisePropertyChanged("Expression");
             }
         }
 
@@ -106,9 +106,9 @@ namespace Kingfisher.Model
             set
             {
                 position = value;
-                // Raises the event for "expression" as well, because Expression is only validated
+                // Raises the event for "Expression" as well, because Expression is only validated
                 // when Position is not "6".
-                RaisePropertyChanged("expression");
+                RaisePropertyChanged("Expression");
                 RaisePropertyChanged("Position");
             }
         }
