@@ -107,9 +107,9 @@ namespace Kingfisher.Model
             set
             {
                 replace = value;
-                // Also raises "textToReplace", because whether TextToReplace is required depends
+                // Also raises "TextToReplace", because whether TextToReplace is required depends
                 // on Replace being "true".
-                RaisePropertyChanged("textToReplace");
+                RaisePropertyChanged("TextToReplace");
                 RaisePropertyChanged("replace");
             }
         }
