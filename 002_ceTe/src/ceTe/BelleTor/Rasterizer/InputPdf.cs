@@ -146,8 +146,10 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (WorkerDomain != null)
                 {
-                    // The engine is disposed before the domain is unloaded, because unloading the
-                    // domain first would leave the engine's native state unreleased.
+                    // The document is closed and the engine disposed before the domain is
+                    // unloaded, because unloading the domain first would leave the engine's
+                    // native state unreleased.
+                    _DisposeLessCore();
                     if (Engine as IDisposable != null)
                     {
                         ((IDisposable)Engine).Dispose();

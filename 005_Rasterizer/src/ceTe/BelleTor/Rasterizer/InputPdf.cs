@@ -126,6 +126,7 @@ namespace ceTe.BelleTor.Rasterizer
             {
                 if (LoadDomain != null)
                 {
+                    CleanUpLocalPdfium();
                     IDisposable app = NativeDocument as IDisposable;
                     if (app != null)
                         app.Dispose();
@@ -151,7 +152,10 @@ namespace ceTe.BelleTor.Rasterizer
             m_Pages = null;
 
             if (pDataPtr != IntPtr.Zero)
+            {
                 Marshal.FreeHGlobal(pDataPtr);
+                pDataPtr = IntPtr.Zero;
+            }
 
             // The file access is freed before the document is closed. m_pDoc is then nulled so a
             // repeated cleanup skips this block.
