@@ -67,6 +67,10 @@ namespace Welsavex.PDF
                     stripper.addRegion(regIn, rect);
                     stripper.processPage(page);
                     stripper.removeRegion(regIn);
+                    if (stripper.tWord.Length > 0)
+                    {
+                        stripper.AddWord(stripper.prevText);
+                    }
                     stripper.DoSpecialCaseWord();
                     if (stripper.lstLines != null && stripper.lstLines.Count > 0)
                     {
@@ -103,6 +107,7 @@ namespace Welsavex.PDF
                 regIn = "feg";
                 rect = new Rectangle2D.Double(rectInt[0], rectInt[1], rectInt[2], rectInt[3]);
 
+                    stripper.pageNo = pageNumber;
                     PDPage page = document.getPage(pageNumber);
                     stripper.addRegion(regIn, rect);
                     stripper.processPage(page);
@@ -200,8 +205,7 @@ namespace Welsavex.PDF
                     stripper.lstPages.Add(pageModel);
                     stripper.lstLines.Clear();
                 }
-                stripper.TryWriteHocr(stripper.lstPages, outputfile);
-                return true;
+                return string.IsNullOrEmpty(stripper.TryWriteHocr(stripper.lstPages, outputfile));
             }
             catch (Exception)
             {
@@ -258,7 +262,7 @@ namespace Welsavex.PDF
                 var overLappingLines = linesToMerge.Where(
                     l =>
                     (l.YCord <= line.YCord + 5 && l.YCord >= line.YCord - 5) && l.LineID != line.LineID
-                );
+                ).ToList();
                 if (overLappingLines.Count() > 0)
                 {
                     var words = overLappingLines.SelectMany(x => x.Words).ToList();
@@ -295,14 +299,17 @@ namespace Welsavex.PDF
         private string TryWriteHocr(List<HocrPageModel> pages, string outputfileprefix)
         {
             string fileName = string.Empty;
+            string failedFile = string.Empty;
             int pageNumber = 1;
             foreach (var page in pages)
             {
                 fileName = String.Format("{0}{1}.{2}", outputfileprefix, pageNumber, "html");
                 if (WritePageToFile(page, fileName, pageNumber))
                     pageNumber++;
+                else
+                    failedFile = fileName;
             }
-            return string.Empty;
+            return failedFile;
         }
 
         private bool WritePageToFile(HocrPageModel page, string fileName, int pageNumber)

@@ -86,6 +86,22 @@ namespace Welsavex.PDF.Tests
         }
 
         [Fact]
+        public void HocrOfALaterPageCarriesThatPagesNumber()
+        {
+            string path = MakePdf("two.pdf", (b, first) =>
+            {
+                var helvetica = b.AddStandard14Font(Standard14Font.Helvetica);
+                first.AddText("First", 12, new PdfPoint(72, 700), helvetica);
+                b.AddPage(612, 792).AddText("Second", 12, new PdfPoint(72, 700), helvetica);
+            });
+
+            HocrPageModel page = new PDFDocument(path).GetHOCRPage(1);
+
+            WordData word = page.Lines.Single().Words.Single();
+            Assert.Equal(("Second", 2, 2), (word.Word, word.PageNumber, page.PageNumber));
+        }
+
+        [Fact]
         public void HocrOfATurnedPageRunsAlongItsText()
         {
             string path = MakePdf("turned.pdf", (b, page) =>
