@@ -42,7 +42,9 @@ namespace StampPDFAPP {
             {
                 // Look for new parameters (-,/ or --) and a
                 // possible enclosed value (=,:)
-                Parts = Spliter.Split(Txt, 3);
+                Parts = Regex.IsMatch(Txt, @"^['""]?[A-Za-z]:[\\/]")
+                    ? new string[] { Txt }
+                    : Spliter.Split(Txt, 3);
 
                 // One part is a bare value, two is a name alone, and three is a name with an
                 // inline value.

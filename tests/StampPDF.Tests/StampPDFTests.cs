@@ -98,5 +98,14 @@ namespace StampPDF.Tests
             Assert.Equal(before, File.ReadAllBytes(pdf));
             Assert.True(File.Exists(leftover));
         }
+
+        [Fact]
+        public void ADrivePathGivenAfterItsSwitchIsTheSwitchValue()
+        {
+            var arguments = new StampPDFAPP.Arguments(new[] { "-TempTarget", @"C:\Jobs\out", "-newfilename", "a.pdf" });
+
+            Assert.Equal(@"C:\Jobs\out", arguments["TempTarget"]);
+            Assert.Equal("a.pdf", arguments["newfilename"]);
+        }
     }
 }

@@ -35,7 +35,9 @@ namespace Kingfisher.Common.Helpers.Arguements
             {
                 // Look for new parameters (-,/ or --) and a
                 // possible enclosed value (=,:)
-                Parts = Spliter.Split(Txt, 3);
+                Parts = Regex.IsMatch(Txt, @"^['""]?[A-Za-z]:[\\/]")
+                    ? new string[] { Txt }
+                    : Spliter.Split(Txt, 3);
 
                 // Part counts: 1 is a bare value, 2 is a switch name, 3 is a name with an inline
                 // value.
