@@ -111,6 +111,7 @@ namespace Welsavex.Kingfisher.InstallClass
                 process.StartInfo.CreateNoWindow = true;
                 process.StartInfo.RedirectStandardOutput = true;
                 process.Start();
+                process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
             }
             catch (Exception ex)
@@ -156,6 +157,7 @@ namespace Welsavex.Kingfisher.InstallClass
                     process.StartInfo.CreateNoWindow = true;
                     process.StartInfo.RedirectStandardOutput = true;
                     process.Start();
+                    process.StandardOutput.ReadToEnd();
                     process.WaitForExit();
                 }
             }
