@@ -141,17 +141,17 @@ namespace evvenor.nc2.stream
 			[global::System.Runtime.CompilerServices.SpecialName]
 			[IKVM.Attributes.Signature("Lcom/google/protobuf/AbstractParser<Lucar/nc2/stream/NcStreamProto$Attribute;>;")]
 			[global::IKVM.Attributes.EnclosingMethod(null, null, null)]
-			internal sealed class cvw : com.google.protobuf.AbstractParser
+			internal sealed class AttributeParser : com.google.protobuf.AbstractParser
 			{
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void bofd()
+				public static void staticInit()
 				{
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(503)]
-				internal cvw()
+				internal AttributeParser()
 				{
 				}
 
@@ -180,7 +180,7 @@ namespace evvenor.nc2.stream
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
-				static cvw()
+				static AttributeParser()
 				{
 					com.google.protobuf.AbstractParser.bmae();
 				}

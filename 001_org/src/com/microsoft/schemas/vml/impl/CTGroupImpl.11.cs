@@ -695,9 +695,9 @@ namespace com.microsoft.schemas.vml.impl
 		/// <summary>
 		/// Declares no members of its own; all behaviour comes from CallerID.
 		/// </summary>
-		private sealed class fui : global::ikvm.@internal.CallerID
+		private sealed class CallerIdImpl : global::ikvm.@internal.CallerID
 		{
-			internal fui()
+			internal CallerIdImpl()
 			{
 			}
 		}

@@ -602,7 +602,7 @@ namespace com.microsoft.schemas.vml.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lcom/microsoft/schemas/office/office/CTClipPath;>;")]
 		[global::IKVM.Attributes.SourceFile(default)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getClippathList", "()Ljava.util.List;")]
-		internal sealed partial class cwf : global::java.util.AbstractList
+		internal sealed partial class ClippathList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The live view over the clip-path children, with CTClipPath as the element type. It
@@ -614,11 +614,11 @@ namespace com.microsoft.schemas.vml.impl
 			/// <summary>
 			/// Null until first set up on the add path. It is cached for later calls.
 			/// </summary>
-			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> axqk;
+			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> setMethod;
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::com.microsoft.schemas.vml.impl.CTRectImpl owner;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal cwf(global::com.microsoft.schemas.vml.impl.CTRectImpl a)
+			internal ClippathList(global::com.microsoft.schemas.vml.impl.CTRectImpl a)
 			{
 				owner = a;
 			}
@@ -658,7 +658,7 @@ namespace com.microsoft.schemas.vml.impl
 					g = null;
 				}
 				global::org.apache.xmlbeans.XmlObject c = g;
-				axqn(e, c);
+				SetElement(e, c);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -695,7 +695,7 @@ namespace com.microsoft.schemas.vml.impl
 			{
 				if ((object)elementClass == null)
 				{
-					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.office.CTClipPath", axqm());
+					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.office.CTClipPath", GetCallerId());
 				}
 				return elementClass;
 			}
@@ -704,11 +704,11 @@ namespace com.microsoft.schemas.vml.impl
 			/// Created on first use and shared by the class lookup in ElementClass. It is unlocked,
 			/// so concurrent first calls may each create one, and the last assignment wins.
 			/// </summary>
-			internal static global::ikvm.@internal.CallerID axqm()
+			internal static global::ikvm.@internal.CallerID GetCallerId()
 			{
 				if ((object)callerId == null)
 				{
-					callerId = new global::com.microsoft.schemas.vml.impl.CTRectImpl.cwf.lcw();
+					callerId = new global::com.microsoft.schemas.vml.impl.CTRectImpl.ClippathList.LocalCallerID();
 				}
 				return callerId;
 			}

@@ -10,7 +10,7 @@ namespace com.microsoft.schemas.vml.impl {
 
 public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::com.microsoft.schemas.vml.CTRect, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 {
-    internal sealed partial class cwv : java.util.AbstractList
+    internal sealed partial class WrapList : java.util.AbstractList
     {
         /// <summary>
         /// Bridge override for callers using the raw list type. Every stored element must pass
@@ -25,7 +25,7 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
             // A null element skips the cast and is passed on unchanged. Any other object that is
             // not a CTWrap fails here with a cast error and never reaches the list.
             if (b != null)
-                element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, axsk());
+                element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, ElementClass());
             return (object)base.@set(index, element);
         }
         
@@ -40,23 +40,23 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
         /// Resolves the CTWrap class on first use and caches it. There is no lock, so simultaneous
         /// first calls may each resolve it.
         /// </summary>
-        internal static java.lang.Class axsk()
+        internal static java.lang.Class ElementClass()
         {
-            if (axsh == null)
-                axsh = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.word.CTWrap", axsl());
-            return axsh;
+            if (elementClass == null)
+                elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.word.CTWrap", GetCallerId());
+            return elementClass;
         }
         
         /// <summary>
         /// Caller identity passed to the class and method lookups in this list. It is created on
         /// first use and reused afterwards.
         /// </summary>
-        internal static global::ikvm.@internal.CallerID axsl()
+        internal static global::ikvm.@internal.CallerID GetCallerId()
         {
             {
-                if (axsi == null)
-                    axsi = (global::ikvm.@internal.CallerID)(object)new cwv.ldc();
-                return axsi;
+                if (callerId == null)
+                    callerId = (global::ikvm.@internal.CallerID)(object)new WrapList.LocalCallerID();
+                return callerId;
             }
         }
         
@@ -64,24 +64,24 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
         /// Looks up CTWrap's set(XmlObject) once and caches the handle. Volatile.Write publishes it
         /// with release ordering. Until that write, concurrent callers may each do the lookup.
         /// </summary>
-        internal static global::org.apache.xmlbeans.XmlObject axsm(object a, org.apache.xmlbeans.XmlObject b)
+        internal static global::org.apache.xmlbeans.XmlObject SetElement(object a, org.apache.xmlbeans.XmlObject b)
         {
-                if (axsj == null)
-                    global::System.Threading.Volatile.Write(ref axsj, global::IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<global::IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject>>(9, "com.microsoft.schemas.office.word.CTWrap", "set", "(Lorg.apache.xmlbeans.XmlObject;)Lorg.apache.xmlbeans.XmlObject;", axsl()));
-                return axsj.Invoke(a, b);
+                if (methodHandle == null)
+                    global::System.Threading.Volatile.Write(ref methodHandle, global::IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<global::IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject>>(9, "com.microsoft.schemas.office.word.CTWrap", "set", "(Lorg.apache.xmlbeans.XmlObject;)Lorg.apache.xmlbeans.XmlObject;", GetCallerId()));
+                return methodHandle.Invoke(a, b);
         }
         
-        internal sealed class ldc : global::ikvm.@internal.CallerID
+        internal sealed class LocalCallerID : global::ikvm.@internal.CallerID
         {
-            internal ldc()
+            internal LocalCallerID()
             {
             }
         }
     }
     
-    private sealed class lco : global::ikvm.@internal.CallerID
+    private sealed class CallerIdImpl : global::ikvm.@internal.CallerID
     {
-        internal lco()
+        internal CallerIdImpl()
         {
         }
     }

@@ -57,7 +57,7 @@ namespace com.microsoft.schemas.vml.impl
 				java.util.List result;
 				// The list is built around this instance and holds no copy of the elements present
 				// now.
-				result = new CTRectImpl.cwf(this);
+				result = new CTRectImpl.ClippathList(this);
 				return result;
 			}
 		}
@@ -280,7 +280,7 @@ namespace com.microsoft.schemas.vml.impl
 				java.util.List result;
 				// Like the other list getters, this returns a view bound to this instance, not a
 				// copy.
-				result = new CTRectImpl.cwv(this);
+				result = new CTRectImpl.WrapList(this);
 				return result;
 			}
 		}

@@ -302,7 +302,7 @@ namespace com.microsoft.schemas.vml.impl
 			internal static global::java.lang.Class getElementClass()
 			{
 				if (elementClass == null) {
-					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.office.CTClipPath", axqm());
+					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.office.CTClipPath", GetCallerId());
 				}
 				return elementClass;
 			}
@@ -725,7 +725,7 @@ namespace com.microsoft.schemas.vml.impl
 			internal static global::java.lang.Class getElementClass()
 			{
 				if (elementClass == null) {
-					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.word.CTWrap", axsl());
+					elementClass = global::IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.microsoft.schemas.office.word.CTWrap", GetCallerId());
 				}
 				return elementClass;
 			}

@@ -72,7 +72,7 @@ namespace com.microsoft.schemas.vml.impl
             aggs = new QName("urn:schemas-microsoft-com:office:word", "borderbottom");
             aggt = new QName("urn:schemas-microsoft-com:office:word", "borderleft");
             aggu = new QName("urn:schemas-microsoft-com:office:word", "borderright");
-            // The client data child is in the excel namespace. The list view in biq reads and
+            // The client data child is in the excel namespace. The list view in ClientDataList reads and
             // writes elements with this name.
             aggv = new QName("urn:schemas-microsoft-com:office:excel", "ClientData");
             // The textdata child and the iscomment child further down are in the powerpoint
@@ -658,14 +658,14 @@ namespace com.microsoft.schemas.vml.impl
         }
 
         [System.Runtime.CompilerServices.SpecialName, EnclosingMethod(null, "getClientDataList", "()Ljava.util.List;"), Signature("Ljava/util/AbstractList<Lcom/microsoft/schemas/office/excel/CTClientData;>;"), SourceFile((string) null)]
-        internal sealed partial class biq : java.util.AbstractList
+        internal sealed partial class ClientDataList : java.util.AbstractList
         {
             /// <summary>
             /// The shape that owns this view. Every read and write is passed on to it, so changes
             /// made through the list go straight into the underlying XML.
             /// </summary>
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
-            internal CTShapeImpl agna;
+            internal CTShapeImpl owner;
 
             /// <summary>
             /// Positional insert used by AbstractList. A plain add(element) from the base class
@@ -677,7 +677,7 @@ namespace com.microsoft.schemas.vml.impl
                 // Inserts a fresh empty element at the index first, then copies the caller's data
                 // into it. The list grows by one, and every entry that was at or after the index
                 // moves up by one.
-                this.agna.insertNewClientData(index).set(clientData);
+                this.owner.insertNewClientData(index).set(clientData);
             }
 
             /// <summary>
@@ -689,10 +689,10 @@ namespace com.microsoft.schemas.vml.impl
                 // Read the old element before overwriting it, because set must return the value
                 // that was replaced. Swapping this line with the next would return the new value
                 // instead.
-                com.microsoft.schemas.office.excel.CTClientData data = this.agna.getClientDataArray(index);
+                com.microsoft.schemas.office.excel.CTClientData data = this.owner.getClientDataArray(index);
                 // Replaces the element at the same position, so the size and the order of the
                 // other entries stay the same.
-                this.agna.setClientDataArray(index, clientData);
+                this.owner.setClientDataArray(index, clientData);
                 return data;
             }
 
@@ -705,7 +705,7 @@ namespace com.microsoft.schemas.vml.impl
             {
                 // The count is read from the shape on every call. The list stores nothing of its
                 // own, so direct edits to the shape's client data appear here at once.
-                return this.agna.sizeOfClientDataArray();
+                return this.owner.sizeOfClientDataArray();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]

@@ -9,9 +9,9 @@ namespace com.microsoft.schemas.vml.impl
 		/// Distinct CallerID subclass for this class. Only its type matters, so it has no state and
 		/// an empty constructor.
 		/// </summary>
-		private sealed class fuo : global::ikvm.@internal.CallerID
+		private sealed class CallerIdImpl : global::ikvm.@internal.CallerID
 		{
-			internal fuo()
+			internal CallerIdImpl()
 			{
 			}
 		}

@@ -7,11 +7,11 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes
 	[global::System.Serializable()]
 	[global::IKVM.Attributes.NonNestedOuterClassAttribute("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STVectorBaseType")]
 	[global::IKVM.Attributes.SourceFileAttribute((string)null)]
-	public sealed class bjb : global::org.apache.xmlbeans.StringEnumAbstractBase, global::System.Runtime.Serialization.IObjectReference
+	public sealed class STVectorBaseTypeEnum : global::org.apache.xmlbeans.StringEnumAbstractBase, global::System.Runtime.Serialization.IObjectReference
 	{
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void amjf()
+        public static void ClassInit()
         {
         }
 
@@ -48,23 +48,23 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes
         internal static global::org.apache.xmlbeans.StringEnumAbstractBase.Table tableInstance;
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bjb forInt(int i)
+        public static STVectorBaseTypeEnum forInt(int i)
         {
-            return (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.bjb)tableInstance.forInt(i);
+            return (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STVectorBaseTypeEnum)tableInstance.forInt(i);
         }
         /// <summary>
         /// Private, so the 21 entries built in the static constructor are the only instances made
         /// by normal construction.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private bjb(string a, int b) : base(a, b) { }
+        private STVectorBaseTypeEnum(string a, int b) : base(a, b) { }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bjb forString(string str)
+        public static STVectorBaseTypeEnum forString(string str)
         {
             // Matches the lowercase names from the list. For example, "lpwstr" gives the entry
             // with code 13.
-            return (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.bjb)tableInstance.forString(str);
+            return (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STVectorBaseTypeEnum)tableInstance.forString(str);
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private object readResolve()
@@ -74,12 +74,12 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes
             return forInt(intValue());
         }
 
-        static bjb()
+        static STVectorBaseTypeEnum()
         {
             // The first nine entries use the literals 1 to 9 instead of the constants, and they
             // must stay equal to INT_VARIANT through INT_UI_8. For example, "r4" is paired with
             // INT_R_4, which is 10, so forInt(10) and forString("r4") return the same object.
-            tableInstance = new org.apache.xmlbeans.StringEnumAbstractBase.Table(new global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.bjb[]{new bjb("variant", 1), new bjb("i1", 2), new bjb("i2", 3), new bjb("i4", 4), new bjb("i8", 5), new bjb("ui1", 6), new bjb("ui2", 7), new bjb("ui4", 8), new bjb("ui8", 9), new bjb("r4", INT_R_4), new bjb("r8", INT_R_8), new bjb("lpstr", INT_LPSTR), new bjb("lpwstr", INT_LPWSTR), new bjb("bstr", INT_BSTR), new bjb("date", INT_DATE), new bjb("filetime", INT_FILETIME), new bjb("bool", INT_BOOL), new bjb("cy", INT_CY), new bjb("error", INT_ERROR), new bjb("clsid", INT_CLSID), new bjb("cf", INT_CF)});
+            tableInstance = new org.apache.xmlbeans.StringEnumAbstractBase.Table(new global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STVectorBaseTypeEnum[]{new STVectorBaseTypeEnum("variant", 1), new STVectorBaseTypeEnum("i1", 2), new STVectorBaseTypeEnum("i2", 3), new STVectorBaseTypeEnum("i4", 4), new STVectorBaseTypeEnum("i8", 5), new STVectorBaseTypeEnum("ui1", 6), new STVectorBaseTypeEnum("ui2", 7), new STVectorBaseTypeEnum("ui4", 8), new STVectorBaseTypeEnum("ui8", 9), new STVectorBaseTypeEnum("r4", INT_R_4), new STVectorBaseTypeEnum("r8", INT_R_8), new STVectorBaseTypeEnum("lpstr", INT_LPSTR), new STVectorBaseTypeEnum("lpwstr", INT_LPWSTR), new STVectorBaseTypeEnum("bstr", INT_BSTR), new STVectorBaseTypeEnum("date", INT_DATE), new STVectorBaseTypeEnum("filetime", INT_FILETIME), new STVectorBaseTypeEnum("bool", INT_BOOL), new STVectorBaseTypeEnum("cy", INT_CY), new STVectorBaseTypeEnum("error", INT_ERROR), new STVectorBaseTypeEnum("clsid", INT_CLSID), new STVectorBaseTypeEnum("cf", INT_CF)});
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes
         /// </summary>
         private const long serialVersionUID = 1L;
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        protected bjb(global::System.Runtime.Serialization.SerializationInfo a, global::System.Runtime.Serialization.StreamingContext b) : base(a, b) { }
+        protected STVectorBaseTypeEnum(global::System.Runtime.Serialization.SerializationInfo a, global::System.Runtime.Serialization.StreamingContext b) : base(a, b) { }
 
         [global::System.Security.SecurityCritical()]
         [global::IKVM.Attributes.HideFromJavaAttribute()]

@@ -11,30 +11,30 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		public static readonly global::org.apache.xmlbeans.SchemaType type;
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		private static global::ikvm.@internal.CallerID arfb;
+		private static global::ikvm.@internal.CallerID callerID;
 
 		/// <summary>Lazily creates the caller ID of this interface.</summary>
-		private static class iel
+		private static class CallerIDHolder
 		{
 			/// <summary>Helper method to get the caller sensitive type.</summary>
-			internal static global::ikvm.@internal.CallerID cglu()
+			internal static global::ikvm.@internal.CallerID getCallerID()
 			{
-				// The first call that finds arfb null stores a new iem in it, and every later call
+				// The first call that finds callerID null stores a new CallerIDImpl in it, and every later call
 				// returns that stored instance. The check and the store are not locked together.
-				if (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.arfb == null)
+				if (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.callerID == null)
 				{
-					global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.arfb = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.iem();
+					global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.callerID = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.CallerIDImpl();
 				}
 	
-				return global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.arfb;
+				return global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtRun.callerID;
 			}
 		}
 
 		/// <summary>Caller ID of this interface.</summary>
-		private sealed class iem : global::ikvm.@internal.CallerID
+		private sealed class CallerIDImpl : global::ikvm.@internal.CallerID
 		{
 			/// <summary>Non-private constructor to avoid the creation of a synthetic accessor method.</summary>
-			internal iem()
+			internal CallerIDImpl()
 			{
 			}
 		}

@@ -10,30 +10,30 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		public static readonly global::org.apache.xmlbeans.SchemaType type;
 
 		[global::System.Runtime.CompilerServices.SpecialName]
-		private static global::ikvm.@internal.CallerID arfd;
+		private static global::ikvm.@internal.CallerID callerID;
 
 		/// <summary>Lazily creates the caller ID of this interface.</summary>
-		private static class ien
+		private static class CallerIDHolder
 		{
 			/// <summary>Helper method to get the caller sensitive type.</summary>
-			internal static global::ikvm.@internal.CallerID cglv()
+			internal static global::ikvm.@internal.CallerID getCallerID()
 			{
-				// The first call that finds arfd null stores a new ieo in it, and every later call
+				// The first call that finds callerID null stores a new CallerIDImpl in it, and every later call
 				// returns that stored instance. The check and the store are not locked together.
-				if (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.arfd == null)
+				if (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.callerID == null)
 				{
-					global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.arfd = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.ieo();
+					global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.callerID = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.CallerIDImpl();
 				}
 	
-				return global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.arfd;
+				return global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSectPr.callerID;
 			}
 		}
 
 		/// <summary>Caller ID of this interface.</summary>
-		private sealed class ieo : global::ikvm.@internal.CallerID
+		private sealed class CallerIDImpl : global::ikvm.@internal.CallerID
 		{
 			/// <summary>Non-private constructor to avoid the creation of a synthetic accessor method.</summary>
-			internal ieo()
+			internal CallerIDImpl()
 			{
 			}
 		}

@@ -3,42 +3,42 @@ using IKVM.Attributes;
 
 namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
     public partial class CTEffectContainerImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.openxmlformats.schemas.drawingml.x2006.main.CTEffectContainer, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
-        internal sealed partial class ddt : java.util.AbstractList {
+        internal sealed partial class AlphaOutsetList : java.util.AbstractList {
 
             /// <summary>
             /// Returns the cached Class for CTAlphaOutsetEffect, resolved by name on first use. The
             /// cache is filled without a lock.
             /// </summary>
-            internal static java.lang.Class bcpr() {
-                if((object)bcpo == null){
-                    bcpo = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("org.openxmlformats.schemas.drawingml.x2006.main.CTAlphaOutsetEffect", bcps());
+            internal static java.lang.Class GetEffectClass() {
+                if((object)effectClass == null){
+                    effectClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("org.openxmlformats.schemas.drawingml.x2006.main.CTAlphaOutsetEffect", GetCallerId());
                 }
-                return bcpo;
+                return effectClass;
             }
 
             /// <summary>
-            /// Creates the caller identity once, for use by bcpr and bcpt.
+            /// Creates the caller identity once, for use by GetEffectClass and InvokeSet.
             /// </summary>
-            internal static ikvm.@internal.CallerID bcps() {
-                if((object)bcpp == null){
-                    bcpp = new CallerIdImpl();
+            internal static ikvm.@internal.CallerID GetCallerId() {
+                if((object)callerId == null){
+                    callerId = new CallerIdImpl();
                 }
-                return bcpp;
+                return callerId;
             }
 
             /// <summary>
             /// Calls set on target through a handle that is looked up once and then reused.
             /// </summary>
-            internal static org.apache.xmlbeans.XmlObject bcpt(object target, org.apache.xmlbeans.XmlObject value) {
-                if((object)bcpq == null){
+            internal static org.apache.xmlbeans.XmlObject InvokeSet(object target, org.apache.xmlbeans.XmlObject value) {
+                if((object)setHandle == null){
                     // Volatile.Write publishes the handle only after it is fully built.
-                    System.Threading.Volatile.Write(ref bcpq, IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject>>(9, "org.openxmlformats.schemas.drawingml.x2006.main.CTAlphaOutsetEffect", "set", "(Lorg.apache.xmlbeans.XmlObject;)Lorg.apache.xmlbeans.XmlObject;", bcps()));
+                    System.Threading.Volatile.Write(ref setHandle, IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject>>(9, "org.openxmlformats.schemas.drawingml.x2006.main.CTAlphaOutsetEffect", "set", "(Lorg.apache.xmlbeans.XmlObject;)Lorg.apache.xmlbeans.XmlObject;", GetCallerId()));
                 }
-                return bcpq.Invoke(target, value);
+                return setHandle.Invoke(target, value);
             }
 
             /// <summary>
-            /// This type is empty and serves only as the caller identity for bcps.
+            /// This type is empty and serves only as the caller identity for GetCallerId.
             /// </summary>
             internal sealed class CallerIdImpl : ikvm.@internal.CallerID {
                 internal CallerIdImpl(){
@@ -55,7 +55,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         [SourceFile(null)]
         [SpecialName]
         [Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTAlphaReplaceEffect;>;")]
-        internal sealed class ddu : java.util.AbstractList {
+        internal sealed class AlphaReplList : java.util.AbstractList {
             /// <summary>
             /// This is the container whose alpha-replace array backs the list. Every operation
             /// reads or writes through it.
@@ -64,7 +64,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
             internal CTEffectContainerImpl owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ddu(CTEffectContainerImpl a){
+            internal AlphaReplList(CTEffectContainerImpl a){
                 this.owner = a;
             }
 
@@ -194,12 +194,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         [SourceFile(null)]
         [SpecialName]
         [Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTBiLevelEffect;>;")]
-        internal sealed class ddv : java.util.AbstractList {
+        internal sealed class BiLevelList : java.util.AbstractList {
             [Modifiers(Modifiers.Synthetic | Modifiers.Final)]
             internal CTEffectContainerImpl owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ddv(CTEffectContainerImpl a){
+            internal BiLevelList(CTEffectContainerImpl a){
                 this.owner = a;
             }
 
@@ -300,12 +300,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         [SourceFile(null)]
         [SpecialName]
         [Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTBlendEffect;>;")]
-        internal sealed class ddw : java.util.AbstractList {
+        internal sealed class BlendList : java.util.AbstractList {
             [Modifiers(Modifiers.Synthetic | Modifiers.Final)]
             internal CTEffectContainerImpl owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ddw(CTEffectContainerImpl a){
+            internal BlendList(CTEffectContainerImpl a){
                 this.owner = a;
             }
 
@@ -404,12 +404,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         [SourceFile(null)]
         [SpecialName]
         [Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTBlurEffect;>;")]
-        internal sealed class ddx : java.util.AbstractList {
+        internal sealed class BlurList : java.util.AbstractList {
             [Modifiers(Modifiers.Synthetic | Modifiers.Final)]
             internal CTEffectContainerImpl owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ddx(CTEffectContainerImpl a){
+            internal BlurList(CTEffectContainerImpl a){
                 this.owner = a;
             }
 
@@ -508,12 +508,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         [SourceFile(null)]
         [SpecialName]
         [Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTColorChangeEffect;>;")]
-        internal sealed class ddy : java.util.AbstractList {
+        internal sealed class ClrChangeList : java.util.AbstractList {
             [Modifiers(Modifiers.Synthetic | Modifiers.Final)]
             internal CTEffectContainerImpl owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ddy(CTEffectContainerImpl a){
+            internal ClrChangeList(CTEffectContainerImpl a){
                 this.owner = a;
             }
 

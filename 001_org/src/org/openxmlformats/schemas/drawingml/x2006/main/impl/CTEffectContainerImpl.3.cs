@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getContList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTEffectContainer;>;")]
-		internal sealed class deb : java.util.AbstractList
+		internal sealed class ContList : java.util.AbstractList
 		{
 			/// <summary>
 			/// The owner whose children this list reads and edits; set once by the constructor.
@@ -23,7 +23,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-            internal deb(CTEffectContainerImpl owner)
+            internal ContList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}
@@ -108,13 +108,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getEffectList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTEffectReference;>;")]
-		internal sealed class deh : java.util.AbstractList
+		internal sealed class EffectList : java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal deh(CTEffectContainerImpl owner)
+			internal EffectList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}
@@ -168,13 +168,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getFillList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTFillEffect;>;")]
-		internal sealed class dei : java.util.AbstractList
+		internal sealed class FillList : java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dei(CTEffectContainerImpl owner)
+			internal FillList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}
@@ -227,13 +227,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getFillOverlayList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTFillOverlayEffect;>;")]
-		internal sealed class dej : java.util.AbstractList
+		internal sealed class FillOverlayList : java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dej(CTEffectContainerImpl owner)
+			internal FillOverlayList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}
@@ -286,13 +286,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getClrReplList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTColorReplaceEffect;>;")]
-		internal sealed class ddz : java.util.AbstractList
+		internal sealed class ClrReplList : java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ddz(CTEffectContainerImpl owner)
+			internal ClrReplList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}
@@ -345,13 +345,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		[SourceFile(null)]
 		[EnclosingMethod(null, "getDuotoneList", "()Ljava.util.List;")]
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/drawingml/x2006/main/CTDuotoneEffect;>;")]
-		internal sealed class dee : java.util.AbstractList
+		internal sealed class DuotoneList : java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTEffectContainerImpl outer;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dee(CTEffectContainerImpl owner)
+			internal DuotoneList(CTEffectContainerImpl owner)
 			{
 				this.outer = owner;
 			}

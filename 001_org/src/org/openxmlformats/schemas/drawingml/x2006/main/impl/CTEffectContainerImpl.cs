@@ -695,24 +695,24 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
             "tsetEffect;>;")]
         [global::IKVM.Attributes.EnclosingMethodAttribute("org.openxmlformats.schemas.drawingml.x2006.main.impl.CTEffectContainerImpl", "getAlphaOutsetList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFileAttribute("CTEffectContainerImpl.java")]
-        internal sealed partial class ddt : java.util.AbstractList
+        internal sealed partial class AlphaOutsetList : java.util.AbstractList
         {
             /// <summary>
-            /// All operations of ddt forward to this container over the alpha outset entries, so
-            /// ddt is a live view like the other lists.
+            /// All operations of AlphaOutsetList forward to this container over the alpha outset entries, so
+            /// AlphaOutsetList is a live view like the other lists.
             /// </summary>
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
             internal CTEffectContainerImpl owner;
 
-            internal static java.lang.Class bcpo;
+            internal static java.lang.Class effectClass;
 
             [System.Runtime.CompilerServices.SpecialName]
-            private static ikvm.@internal.CallerID bcpp;
+            private static ikvm.@internal.CallerID callerId;
 
-            internal static IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject> bcpq;
+            internal static IKVM.Runtime.MH<object, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlObject> setHandle;
 
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal ddt(CTEffectContainerImpl arg1
+            internal AlphaOutsetList(CTEffectContainerImpl arg1
             )
             {
                 this.owner = arg1;
@@ -737,7 +737,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 object local1U = arg2;
                 if (arg2 != null)
                 {
-                    local1U = IKVM.Runtime.ByteCodeHelper.DynamicCast(local1U, bcpr());
+                    local1U = IKVM.Runtime.ByteCodeHelper.DynamicCast(local1U, GetEffectClass());
                 }
                 object arg2U;
                 // A fresh entry is inserted at arg1 before arg2 is applied to it.
@@ -756,7 +756,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     local2U = null;
                 }
-                bcpt(arg2U, (org.apache.xmlbeans.XmlObject) local2U);
+                InvokeSet(arg2U, (org.apache.xmlbeans.XmlObject) local2U);
             }
 
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -766,7 +766,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 object local1U = arg2;
                 if (arg2 != null)
                 {
-                    local1U = IKVM.Runtime.ByteCodeHelper.DynamicCast(local1U, bcpr());
+                    local1U = IKVM.Runtime.ByteCodeHelper.DynamicCast(local1U, GetEffectClass());
                 }
                 object retVal;
                 // The old entry is read before setAlphaOutsetArray replaces it, so it can be

@@ -283,9 +283,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		/// <summary>
 		/// Derives from CallerID and has only an empty parameterless constructor.
 		/// </summary>
-		private sealed class inm : global::ikvm.@internal.CallerID
+		private sealed class CallerId : global::ikvm.@internal.CallerID
 		{
-			internal inm()
+			internal CallerId()
 			{
 			}
 		}

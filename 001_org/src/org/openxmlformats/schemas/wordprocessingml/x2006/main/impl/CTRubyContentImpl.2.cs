@@ -137,7 +137,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.eik(this);
+				return new CTRubyContentImpl.CustomXmlInsRangeEndList(this);
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A new list is created for each call, the same as the other List getters.
-				return new CTRubyContentImpl.eij(this);
+				return new CTRubyContentImpl.CustomXmlDelRangeStartList(this);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.eii(this);
+				return new CTRubyContentImpl.CustomXmlDelRangeEndList(this);
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.ein(this);
+				return new CTRubyContentImpl.CustomXmlMoveFromRangeStartList(this);
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.eim(this);
+				return new CTRubyContentImpl.CustomXmlMoveFromRangeEndList(this);
 			}
 		}
 
@@ -673,7 +673,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.eip(this);
+				return new CTRubyContentImpl.CustomXmlMoveToRangeStartList(this);
 			}
 		}
 
@@ -780,7 +780,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return new CTRubyContentImpl.eio(this);
+				return new CTRubyContentImpl.CustomXmlMoveToRangeEndList(this);
 			}
 		}
 	}

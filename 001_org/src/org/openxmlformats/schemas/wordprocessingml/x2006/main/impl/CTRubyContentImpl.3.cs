@@ -234,7 +234,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
 		[EnclosingMethod(null, "getBookmarkEndList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eie : global::java.util.AbstractList
+		internal sealed class BookmarkEndList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
@@ -280,7 +280,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eie(CTRubyContentImpl outer)
+			internal BookmarkEndList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -325,13 +325,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTBookmark;>;")]
 		[EnclosingMethod(null, "getBookmarkStartList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eif : global::java.util.AbstractList
+		internal sealed class BookmarkStartList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eif(CTRubyContentImpl outer)
+			internal BookmarkStartList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -398,13 +398,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
 		[EnclosingMethod(null, "getCommentRangeEndList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eig : global::java.util.AbstractList
+		internal sealed class CommentRangeEndList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eig(CTRubyContentImpl outer)
+			internal CommentRangeEndList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -466,13 +466,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
 		[EnclosingMethod(null, "getCommentRangeStartList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eih : global::java.util.AbstractList
+		internal sealed class CommentRangeStartList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eih(CTRubyContentImpl outer)
+			internal CommentRangeStartList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -533,13 +533,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
 		[EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eii : global::java.util.AbstractList
+		internal sealed class CustomXmlDelRangeEndList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eii(CTRubyContentImpl outer)
+			internal CustomXmlDelRangeEndList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -601,13 +601,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
 		[EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed class eij : global::java.util.AbstractList
+		internal sealed class CustomXmlDelRangeStartList : global::java.util.AbstractList
 		{
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
 			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eij(CTRubyContentImpl outer)
+			internal CustomXmlDelRangeStartList(CTRubyContentImpl outer)
 			{
 				this.outer = outer;
 			}
@@ -665,18 +665,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
 		[EnclosingMethod(null, "getCustomXmlInsRangeEndList", "()Ljava.util.List;")]
 		[SourceFile(null)]
-		internal sealed partial class eik : global::java.util.AbstractList
+		internal sealed partial class CustomXmlInsRangeEndList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// Holds the outer object, as the outer field does in the other views.
 			/// </summary>
 			[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
-			internal CTRubyContentImpl bnyf;
+			internal CTRubyContentImpl outer;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eik(CTRubyContentImpl outer)
+			internal CustomXmlInsRangeEndList(CTRubyContentImpl outer)
 			{
-				this.bnyf = outer;
+				this.outer = outer;
 			}
 			
 			/// <summary>
@@ -686,8 +686,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object remove(int i)
 			{
-				CTMarkup result = this.bnyf.getCustomXmlInsRangeEndArray(i);
-				this.bnyf.removeCustomXmlInsRangeEnd(i);
+				CTMarkup result = this.outer.getCustomXmlInsRangeEndArray(i);
+				this.outer.removeCustomXmlInsRangeEnd(i);
 				return result;
 			}
 			
@@ -697,7 +697,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void add(int i, CTMarkup ctmarkup)
 			{
-				this.bnyf.insertNewCustomXmlInsRangeEnd(i).set(ctmarkup);
+				this.outer.insertNewCustomXmlInsRangeEnd(i).set(ctmarkup);
 			}
 		}
 	}

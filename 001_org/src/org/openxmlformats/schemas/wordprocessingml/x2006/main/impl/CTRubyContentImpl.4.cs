@@ -12,19 +12,19 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getInsList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eir : global::java.util.AbstractList
+		internal sealed class InsList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content. It is assigned once in the constructor and never
 			/// reassigned, so one list object always views the same parent.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnym;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eir(CTRubyContentImpl a)
+			internal InsList(CTRubyContentImpl a)
 			{
-				this.bnym = a;
+				this.outer = a;
 			}
 			
 			/// <summary>
@@ -37,10 +37,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// Fetch the element before removing it. After removeIns the index names the
 				// following Ins element, or lies past the end, so reading afterwards would return
 				// the wrong element or fail.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = bnym.getInsArray(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = outer.getInsArray(a);
 				// Later Ins elements move down one place. With three present, removing index 1
 				// leaves two, and the one that was at index 2 is now at index 1.
-				bnym.removeIns(a);
+				outer.removeIns(a);
 				return b;
 			}
 			
@@ -53,7 +53,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// b is not itself placed in the tree. A new Ins element is inserted at a and b is
 				// passed to its set, so afterwards get(a) returns the new element rather than b.
-				bnym.insertNewIns(a).set(b);
+				outer.insertNewIns(a).set(b);
 			}
 			
 			/// <summary>
@@ -65,8 +65,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Read the old element first so it can be returned, as the list contract requires.
 				// Once setInsArray runs, that position holds the new content.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = bnym.getInsArray(a);
-				bnym.setInsArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = outer.getInsArray(a);
+				outer.setInsArray(a, b);
 				return c;
 			}
 			
@@ -75,7 +75,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// The view adds no bounds check of its own; an out-of-range index is left to
 				// getInsArray.
-				return bnym.getInsArray(a);
+				return outer.getInsArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -83,7 +83,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Counted from the XML on every call, so the size follows changes made directly on
 				// the owner as well as through this list.
-				return bnym.sizeOfInsArray();
+				return outer.sizeOfInsArray();
 			}
 			
 			/// <summary>
@@ -123,7 +123,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			}
 		}
 		
-		internal sealed partial class eik : global::java.util.AbstractList
+		internal sealed partial class CustomXmlInsRangeEndList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// Keeps the old CustomXmlInsRangeEnd element so it can be returned, then overwrites
@@ -132,22 +132,22 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b)
 			{
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = bnyf.getCustomXmlInsRangeEndArray(a);
-				bnyf.setCustomXmlInsRangeEndArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = outer.getCustomXmlInsRangeEndArray(a);
+				outer.setCustomXmlInsRangeEndArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @get(int a)
 			{
-				return bnyf.getCustomXmlInsRangeEndArray(a);
+				return outer.getCustomXmlInsRangeEndArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
 				// Live count of CustomXmlInsRangeEnd children, read from the XML on each call.
-				return bnyf.sizeOfCustomXmlInsRangeEndArray();
+				return outer.sizeOfCustomXmlInsRangeEndArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -191,18 +191,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeStartList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eil : global::java.util.AbstractList
+		internal sealed class CustomXmlInsRangeStartList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyg;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eil(CTRubyContentImpl a)
+			internal CustomXmlInsRangeStartList(CTRubyContentImpl a)
 			{
-				this.bnyg = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,8 +210,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Read before removal, so the returned element is the one that was at a and not
 				// its successor.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = bnyg.getCustomXmlInsRangeStartArray(a);
-				bnyg.removeCustomXmlInsRangeStart(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = outer.getCustomXmlInsRangeStartArray(a);
+				outer.removeCustomXmlInsRangeStart(a);
 				return b;
 			}
 			
@@ -220,7 +220,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// A new start element is inserted at a and filled from b. The list then holds that
 				// new element, not b.
-				bnyg.insertNewCustomXmlInsRangeStart(a).set(b);
+				outer.insertNewCustomXmlInsRangeStart(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -228,22 +228,22 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Keep the previous element so it can be returned before
 				// setCustomXmlInsRangeStartArray replaces the content at a.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = bnyg.getCustomXmlInsRangeStartArray(a);
-				bnyg.setCustomXmlInsRangeStartArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = outer.getCustomXmlInsRangeStartArray(a);
+				outer.setCustomXmlInsRangeStartArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange @get(int a)
 			{
-				return bnyg.getCustomXmlInsRangeStartArray(a);
+				return outer.getCustomXmlInsRangeStartArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
 				// Counted from the XML each time; the view caches no size.
-				return bnyg.sizeOfCustomXmlInsRangeStartArray();
+				return outer.sizeOfCustomXmlInsRangeStartArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -286,18 +286,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eim : global::java.util.AbstractList
+		internal sealed class CustomXmlMoveFromRangeEndList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyh;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eim(CTRubyContentImpl a)
+			internal CustomXmlMoveFromRangeEndList(CTRubyContentImpl a)
 			{
-				this.bnyh = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -305,8 +305,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Taken before removeCustomXmlMoveFromRangeEnd shifts later elements down, so the
 				// element returned is the one removed.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b = bnyh.getCustomXmlMoveFromRangeEndArray(a);
-				bnyh.removeCustomXmlMoveFromRangeEnd(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b = outer.getCustomXmlMoveFromRangeEndArray(a);
+				outer.removeCustomXmlMoveFromRangeEnd(a);
 				return b;
 			}
 			
@@ -314,29 +314,29 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			public void @add(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b)
 			{
 				// The stored element is the new one inserted at a and filled from b, not b itself.
-				bnyh.insertNewCustomXmlMoveFromRangeEnd(a).set(b);
+				outer.insertNewCustomXmlMoveFromRangeEnd(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b)
 			{
 				// Old value read first so set can return it.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = bnyh.getCustomXmlMoveFromRangeEndArray(a);
-				bnyh.setCustomXmlMoveFromRangeEndArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = outer.getCustomXmlMoveFromRangeEndArray(a);
+				outer.setCustomXmlMoveFromRangeEndArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @get(int a)
 			{
-				return bnyh.getCustomXmlMoveFromRangeEndArray(a);
+				return outer.getCustomXmlMoveFromRangeEndArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
 				// Live count; indexes accepted by get, set and remove follow this number.
-				return bnyh.sizeOfCustomXmlMoveFromRangeEndArray();
+				return outer.sizeOfCustomXmlMoveFromRangeEndArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -377,18 +377,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class ein : global::java.util.AbstractList
+		internal sealed class CustomXmlMoveFromRangeStartList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyi;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal ein(CTRubyContentImpl a)
+			internal CustomXmlMoveFromRangeStartList(CTRubyContentImpl a)
 			{
-				this.bnyi = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -396,8 +396,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Read before removal, for the same reason as the other views: afterwards index a
 				// names the next start element.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = bnyi.getCustomXmlMoveFromRangeStartArray(a);
-				bnyi.removeCustomXmlMoveFromRangeStart(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = outer.getCustomXmlMoveFromRangeStartArray(a);
+				outer.removeCustomXmlMoveFromRangeStart(a);
 				return b;
 			}
 			
@@ -405,28 +405,28 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			public void @add(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b)
 			{
 				// The stored element is the one inserted at a and filled from b.
-				bnyi.insertNewCustomXmlMoveFromRangeStart(a).set(b);
+				outer.insertNewCustomXmlMoveFromRangeStart(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b)
 			{
 				// Previous content fetched first so it can be returned after the replacement.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = bnyi.getCustomXmlMoveFromRangeStartArray(a);
-				bnyi.setCustomXmlMoveFromRangeStartArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = outer.getCustomXmlMoveFromRangeStartArray(a);
+				outer.setCustomXmlMoveFromRangeStartArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange @get(int a)
 			{
-				return bnyi.getCustomXmlMoveFromRangeStartArray(a);
+				return outer.getCustomXmlMoveFromRangeStartArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
-				return bnyi.sizeOfCustomXmlMoveFromRangeStartArray();
+				return outer.sizeOfCustomXmlMoveFromRangeStartArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -466,18 +466,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeEndList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eio : global::java.util.AbstractList
+		internal sealed class CustomXmlMoveToRangeEndList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyj;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eio(CTRubyContentImpl a)
+			internal CustomXmlMoveToRangeEndList(CTRubyContentImpl a)
 			{
-				this.bnyj = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -485,8 +485,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Fetched before removeCustomXmlMoveToRangeEnd so the caller gets the removed
 				// element rather than the one that slides into its place.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b = bnyj.getCustomXmlMoveToRangeEndArray(a);
-				bnyj.removeCustomXmlMoveToRangeEnd(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b = outer.getCustomXmlMoveToRangeEndArray(a);
+				outer.removeCustomXmlMoveToRangeEnd(a);
 				return b;
 			}
 			
@@ -495,28 +495,28 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// A new end element is inserted at a and filled from b; b is not itself placed in
 				// the tree.
-				bnyj.insertNewCustomXmlMoveToRangeEnd(a).set(b);
+				outer.insertNewCustomXmlMoveToRangeEnd(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup b)
 			{
 				// Old value read first so set can return it.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = bnyj.getCustomXmlMoveToRangeEndArray(a);
-				bnyj.setCustomXmlMoveToRangeEndArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup c = outer.getCustomXmlMoveToRangeEndArray(a);
+				outer.setCustomXmlMoveToRangeEndArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup @get(int a)
 			{
-				return bnyj.getCustomXmlMoveToRangeEndArray(a);
+				return outer.getCustomXmlMoveToRangeEndArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
-				return bnyj.sizeOfCustomXmlMoveToRangeEndArray();
+				return outer.sizeOfCustomXmlMoveToRangeEndArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -556,18 +556,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeStartList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eip : global::java.util.AbstractList
+		internal sealed class CustomXmlMoveToRangeStartList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyk;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eip(CTRubyContentImpl a)
+			internal CustomXmlMoveToRangeStartList(CTRubyContentImpl a)
 			{
-				this.bnyk = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -575,8 +575,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Read before removal, since afterwards index a names the next start element or
 				// lies past the end.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = bnyk.getCustomXmlMoveToRangeStartArray(a);
-				bnyk.removeCustomXmlMoveToRangeStart(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b = outer.getCustomXmlMoveToRangeStartArray(a);
+				outer.removeCustomXmlMoveToRangeStart(a);
 				return b;
 			}
 			
@@ -584,28 +584,28 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			public void @add(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b)
 			{
 				// The stored element is the one inserted at a and filled from b.
-				bnyk.insertNewCustomXmlMoveToRangeStart(a).set(b);
+				outer.insertNewCustomXmlMoveToRangeStart(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange b)
 			{
 				// Previous content fetched first so it can be returned after the replacement.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = bnyk.getCustomXmlMoveToRangeStartArray(a);
-				bnyk.setCustomXmlMoveToRangeStartArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange c = outer.getCustomXmlMoveToRangeStartArray(a);
+				outer.setCustomXmlMoveToRangeStartArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange @get(int a)
 			{
-				return bnyk.getCustomXmlMoveToRangeStartArray(a);
+				return outer.getCustomXmlMoveToRangeStartArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
-				return bnyk.sizeOfCustomXmlMoveToRangeStartArray();
+				return outer.sizeOfCustomXmlMoveToRangeStartArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -646,18 +646,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getDelList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eiq : global::java.util.AbstractList
+		internal sealed class DelList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyl;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiq(CTRubyContentImpl a)
+			internal DelList(CTRubyContentImpl a)
 			{
-				this.bnyl = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -665,8 +665,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Fetched before removeDel, since afterwards index a names the next Del element or
 				// lies past the end.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = bnyl.getDelArray(a);
-				bnyl.removeDel(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = outer.getDelArray(a);
+				outer.removeDel(a);
 				return b;
 			}
 			
@@ -675,7 +675,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// A new Del element is inserted at a and filled from b; get(a) then returns that
 				// new element, not b.
-				bnyl.insertNewDel(a).set(b);
+				outer.insertNewDel(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -683,22 +683,22 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Keep the old element so it can be returned before setDelArray replaces the
 				// content at a.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = bnyl.getDelArray(a);
-				bnyl.setDelArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = outer.getDelArray(a);
+				outer.setDelArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange @get(int a)
 			{
-				return bnyl.getDelArray(a);
+				return outer.getDelArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
 				// Counted from the XML on each call; edits made on the owner show here at once.
-				return bnyl.sizeOfDelArray();
+				return outer.sizeOfDelArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -738,18 +738,18 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed class eis : global::java.util.AbstractList
+		internal sealed class MoveFromList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content, assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyn;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eis(CTRubyContentImpl a)
+			internal MoveFromList(CTRubyContentImpl a)
 			{
-				this.bnyn = a;
+				this.outer = a;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -757,8 +757,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// Fetched before removeMoveFrom so the caller gets the removed element and not its
 				// successor.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = bnyn.getMoveFromArray(a);
-				bnyn.removeMoveFrom(a);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b = outer.getMoveFromArray(a);
+				outer.removeMoveFrom(a);
 				return b;
 			}
 			
@@ -767,28 +767,28 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// A new MoveFrom element is inserted at a and filled from b; b is not itself
 				// placed in the tree.
-				bnyn.insertNewMoveFrom(a).set(b);
+				outer.insertNewMoveFrom(a).set(b);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange @set(int a, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange b)
 			{
 				// Old value read first so set can return it.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = bnyn.getMoveFromArray(a);
-				bnyn.setMoveFromArray(a, b);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = outer.getMoveFromArray(a);
+				outer.setMoveFromArray(a, b);
 				return c;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange @get(int a)
 			{
-				return bnyn.getMoveFromArray(a);
+				return outer.getMoveFromArray(a);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override int size()
 			{
-				return bnyn.sizeOfMoveFromArray();
+				return outer.sizeOfMoveFromArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -824,19 +824,19 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeEndList", "()Ljava.util.List;")]
 		[global::IKVM.Attributes.SourceFile(null)]
-		internal sealed partial class eit : global::java.util.AbstractList
+		internal sealed partial class MoveFromRangeEndList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owning ruby content for the MoveFromRangeEnd view, whose elements are
 			/// CTMarkupRange rather than CTMarkup. It is assigned once in the constructor.
 			/// </summary>
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnyo;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
 			
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eit(CTRubyContentImpl a)
+			internal MoveFromRangeEndList(CTRubyContentImpl a)
 			{
-				this.bnyo = a;
+				this.outer = a;
 			}
 		}
 	}

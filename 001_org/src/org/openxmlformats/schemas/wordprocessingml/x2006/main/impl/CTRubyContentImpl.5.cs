@@ -10,15 +10,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 {
 	public partial class CTRubyContentImpl : global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRubyContent
 	{
-		internal sealed partial class eit : global::java.util.AbstractList
+		internal sealed partial class MoveFromRangeEndList : global::java.util.AbstractList
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override object remove(int index)
 			{
 				// The element is read before removal because removing shifts later elements down,
 				// so the same index would then name the next one or be past the end.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange retVal = bnyo.getMoveFromRangeEndArray(index);
-				bnyo.removeMoveFromRangeEnd(index);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange retVal = outer.getMoveFromRangeEndArray(index);
+				outer.removeMoveFromRangeEnd(index);
 				return retVal;
 			}
 			
@@ -28,7 +28,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// insertNew puts an empty element at index, shifting that position and later ones
 				// up by one, and set then fills it from element. The list stores the new element,
 				// not the one passed in.
-				bnyo.insertNewMoveFromRangeEnd(index).set(element);
+				outer.insertNewMoveFromRangeEnd(index).set(element);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -36,8 +36,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// The previous element is fetched first because List.set returns the value that
 				// was replaced.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange retVal = bnyo.getMoveFromRangeEndArray(index);
-				bnyo.setMoveFromRangeEndArray(index, element);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange retVal = outer.getMoveFromRangeEndArray(index);
+				outer.setMoveFromRangeEndArray(index, element);
 				return retVal;
 			}
 			
@@ -46,7 +46,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// This is a live view with no storage of its own: each call reads the owner's
 				// current children, so changes made through the owner show up at once.
-				return bnyo.getMoveFromRangeEndArray(index);
+				return outer.getMoveFromRangeEndArray(index);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -55,7 +55,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// The size is recounted on every call. AbstractList builds its iterator, contains
 				// and indexOf on size and get, so their results track the owner too.
-				return bnyo.sizeOfMoveFromRangeEndArray();
+				return outer.sizeOfMoveFromRangeEndArray();
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -87,7 +87,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeStartList", "()Ljava.util.List;")]
-		internal sealed class eiu : global::java.util.AbstractList
+		internal sealed class MoveFromRangeStartList : global::java.util.AbstractList
 		{
 			/// <summary>
 			/// The owner is set once in the constructor, and every list operation reads and changes
@@ -97,7 +97,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiu(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal MoveFromRangeStartList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -167,13 +167,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveToList", "()Ljava.util.List;")]
-		internal sealed class eiv : global::java.util.AbstractList
+		internal sealed class MoveToList : global::java.util.AbstractList
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiv(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal MoveToList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -241,13 +241,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeEndList", "()Ljava.util.List;")]
-		internal sealed class eiw : global::java.util.AbstractList
+		internal sealed class MoveToRangeEndList : global::java.util.AbstractList
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiw(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal MoveToRangeEndList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -314,13 +314,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeStartList", "()Ljava.util.List;")]
-		internal sealed class eix : global::java.util.AbstractList
+		internal sealed class MoveToRangeStartList : global::java.util.AbstractList
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eix(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal MoveToRangeStartList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -387,7 +387,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/officeDocument/x2006/math/CTOMath;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getOMathList", "()Ljava.util.List;")]
-		internal sealed class eiy : global::java.util.AbstractList
+		internal sealed class OMathList : global::java.util.AbstractList
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
@@ -398,7 +398,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> setHandle;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiy(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal OMathList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -498,7 +498,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					// There is one CallerID per nested class, created lazily. Lookups made with it
 					// resolve names as seen from this class.
-					callerID = new CTRubyContentImpl.eiy.CallerIDImpl();
+					callerID = new CTRubyContentImpl.OMathList.CallerIDImpl();
 				}
 				return callerID;
 			}
@@ -536,7 +536,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/officeDocument/x2006/math/CTOMathPara;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getOMathParaList", "()Ljava.util.List;")]
-		internal sealed class eiz : global::java.util.AbstractList
+		internal sealed class OMathParaList : global::java.util.AbstractList
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner;
@@ -547,7 +547,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> setHandle;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eiz(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal OMathParaList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
 				this.owner = owner;
@@ -636,7 +636,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				if (callerID == null)
 				{
-					callerID = new CTRubyContentImpl.eiz.CallerIDImpl();
+					callerID = new CTRubyContentImpl.OMathParaList.CallerIDImpl();
 				}
 				return callerID;
 			}
@@ -665,25 +665,25 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		[global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/openxmlformats/schemas/wordprocessingml/x2006/main/CTPerm;>;")]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[global::IKVM.Attributes.EnclosingMethod(null, "getPermEndList", "()Ljava.util.List;")]
-		internal sealed partial class eja : global::java.util.AbstractList
+		internal sealed partial class PermEndList : global::java.util.AbstractList
 		{
 			/// <summary>
-			/// bnzh is set once from the constructor argument, and every operation in this class
+			/// outer is set once from the constructor argument, and every operation in this class
 			/// goes through it to read or change the permission ends.
 			/// </summary>
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl bnzh;
-			internal static global::java.lang.Class bnzi;
+			internal global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl outer;
+			internal static global::java.lang.Class classCTPerm;
 			
 			[global::System.Runtime.CompilerServices.SpecialName]
-			private static global::ikvm.@internal.CallerID bnzj;
-			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> bnzk;
+			private static global::ikvm.@internal.CallerID callerID;
+			internal static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> setHandle;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal eja(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
+			internal PermEndList(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTRubyContentImpl owner) : 
 				base()
 			{
-				this.bnzh = owner;
+				this.outer = owner;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -692,8 +692,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				// The element is read before removal, since removePermEnd shifts later elements
 				// down and the index would then name a different one.
-				object retVal = bnzh.getPermEndArray(index);
-				bnzh.removePermEnd(index);
+				object retVal = outer.getPermEndArray(index);
+				outer.removePermEnd(index);
 				return retVal;
 			}
 			
@@ -705,11 +705,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					// The cast runs before insertNewPermEnd, so a rejected element leaves the
 					// permission-end list unchanged.
-					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, bnzl());
+					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, getClassCTPerm());
 				}
 				// Insertion comes before filling. If anything throws after this line, an empty
 				// permission end remains at index.
-				object value = bnzh.insertNewPermEnd(index);
+				object value = outer.insertNewPermEnd(index);
 				object obj2 = element;
 				global::org.apache.xmlbeans.XmlObject arg;
 				if (element != null)
@@ -725,7 +725,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					arg = (global::org.apache.xmlbeans.XmlObject)null;
 				}
 				global::org.apache.xmlbeans.XmlObject xmlObject = arg;
-				bnzn(value, (global::org.apache.xmlbeans.XmlObject)xmlObject);
+				invokeSet(value, (global::org.apache.xmlbeans.XmlObject)xmlObject);
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -734,19 +734,19 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				object obj = element;
 				if (element != null)
 				{
-					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, bnzl());
+					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, getClassCTPerm());
 				}
 				// The current value is read before it is replaced, so the caller gets back the
 				// element that used to sit at index.
-				object result = bnzh.getPermEndArray(index);
-				bnzh.setPermEndArray(index, element);
+				object result = outer.getPermEndArray(index);
+				outer.setPermEndArray(index, element);
 				return result;
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public override object get(int index)
 			{
-				return bnzh.getPermEndArray(index);
+				return outer.getPermEndArray(index);
 			}
 		}
 	}

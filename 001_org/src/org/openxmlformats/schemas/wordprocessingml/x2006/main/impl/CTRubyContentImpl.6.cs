@@ -16,12 +16,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		internal sealed partial class PermEndList : AbstractList
 		{
 			/// <summary>
-			/// Size and element reads go straight to bnzh on every call, so the list always
+			/// Size and element reads go straight to outer on every call, so the list always
 			/// reflects the current XML rather than a snapshot.
 			/// </summary>
 			public override int size()
 			{
-				return bnzh.sizeOfPermEndArray();
+				return outer.sizeOfPermEndArray();
 			}
 
 			/// <summary>
@@ -30,8 +30,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			/// </summary>
 			public override object remove(int n)
 			{
-				CTPerm permEndArray = bnzh.getPermEndArray(n);
-				bnzh.removePermEnd(n);
+				CTPerm permEndArray = outer.getPermEndArray(n);
+				outer.removePermEnd(n);
 				return permEndArray;
 			}
 
@@ -53,7 +53,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
 			public override object get(int n)
 			{
-				return bnzh.getPermEndArray(n);
+				return outer.getPermEndArray(n);
 			}
 		}
 
