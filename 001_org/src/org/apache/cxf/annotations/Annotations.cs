@@ -16,7 +16,7 @@ namespace org.apache.cxf.annotations
         EndpointProperty[] value();
     }
 
-    // Only the element type of EndpointProperties.value(): its attribute class stays out (SMock.cs).
+    // Only the element type of EndpointProperties.value(): its attribute class stays out (AnnotationAttributes.cs).
     public interface EndpointProperty : java.lang.annotation.Annotation
     {
     }
