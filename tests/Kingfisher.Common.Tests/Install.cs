@@ -23,7 +23,10 @@ namespace Kingfisher.Common.Tests
             foreach (string file in Directory.GetFiles(built))
                 File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
             File.WriteAllText(Path.Combine(Root, "version.txt"), "3.1");
-            AppDomain domain = AppDomain.CreateDomain("install", null, new AppDomainSetup { ApplicationBase = bin });
+            // Mono's first look-up of the default domain is not safe when fixtures start side by side.
+            AppDomain domain;
+            lock (typeof(Install))
+                domain = AppDomain.CreateDomain("install", null, new AppDomainSetup { ApplicationBase = bin });
             _remote = (Remote)domain.CreateInstanceAndUnwrap(typeof(Remote).Assembly.FullName, typeof(Remote).FullName);
         }
 
