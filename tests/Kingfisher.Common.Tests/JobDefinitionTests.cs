@@ -194,13 +194,29 @@ namespace Kingfisher.Common.Tests
                     "<KingfisherJobStatusModel><Status>Finished</Status><JobID>10001</JobID>" +
                     "<LastRunDate>2024-05-01 10:00:00</LastRunDate><NextRunDate>2024-05-02 10:00:00</NextRunDate></KingfisherJobStatusModel>");
 
-                List<JobDefinitionModel> jobs = new JobDefinitionComparer().GetAllJobDefinations().OrderBy(j => j.JobID).ToList();
+                JobDefinitionComparer comparer = new JobDefinitionComparer();
+                List<JobDefinitionModel> jobs = comparer.GetAllJobDefinations().OrderBy(j => j.JobID).ToList();
 
                 Assert.Equal(2, jobs.Count);
                 Assert.Equal("Rename by text", jobs[0].DashboardOperation);
                 Assert.Equal("2024-05-01 10:00:00", jobs[0].LastRundate);
                 Assert.Equal("2024-05-02 10:00:00", jobs[0].DashboardNextRunDate);
                 Assert.Null(jobs[1].DashboardNextRunDate);
+
+                // Loading the list again reuses the status folder's watcher.
+                int watchers = InotifyHandles();
+                comparer.GetAllJobDefinations();
+                comparer.GetAllJobDefinations();
+                Assert.Equal(watchers, InotifyHandles());
+            });
+        }
+
+        static int InotifyHandles()
+        {
+            return Directory.GetFiles("/proc/self/fdinfo").Count(f =>
+            {
+                try { return File.ReadAllText(f).Contains("inotify"); }
+                catch (IOException) { return false; }
             });
         }
 

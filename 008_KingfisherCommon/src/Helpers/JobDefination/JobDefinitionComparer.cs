@@ -26,6 +26,8 @@ namespace Kingfisher.Common.Helpers.JobDefination
         private readonly ObservableCollection<JobDefinitionModel> _jobDefinitions =
             new ObservableCollection<JobDefinitionModel>();
 
+        private FileSystemWatcher _statusFileWatcher;
+
         public JobDefinitionComparer()
         {
             _jobDefinitionHelper = new JobDefinitionHelper();
@@ -60,8 +62,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
             // skipped, so the returned list can be shorter than the number of files found.
             var files = Directory.EnumerateFiles(conditionsDirectory, "*.xml", SearchOption.TopDirectoryOnly);
 
-            // A new watcher is created on every call and none is ever disposed, so repeated loads
-            // add further Changed handlers on the status folder.
+            // The status folder watcher is started by the first load only; later loads reuse it.
             MonitorProcessingStatus();
 
             foreach (var filePath in files)
@@ -143,11 +144,11 @@ namespace Kingfisher.Common.Helpers.JobDefination
             PathHelper.CheckDirectoryExists(path);
 
             var exists = Directory.Exists(path);
-            if (!exists)
+            if (!exists || _statusFileWatcher != null)
                 return;
 
 
-            var statusFileWatcher = new FileSystemWatcher();
+            var statusFileWatcher = _statusFileWatcher = new FileSystemWatcher();
 
             statusFileWatcher.Path = path;
 
