@@ -33,7 +33,7 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
         public override object @get(int a)
         {
-            return (object)@get(a);
+            return owner.getWrapArray(a);
         }
         
         /// <summary>
