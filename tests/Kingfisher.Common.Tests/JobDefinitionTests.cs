@@ -94,7 +94,17 @@ namespace Kingfisher.Common.Tests
                 Assert.Equal("\\d+", Assert.Single(savedTable.TableCriterea.subItems).Regex);
                 Assert.Equal(2, savedTable.TableCriterea.subItems[0].Column);
                 Assert.Equal("Amount", Assert.Single(savedTable.TableCriterea.tableHeaders).Words.Single().Word);
+
+                JobDefinitionModel noHeaders = helper.LoadJobDefinition(tablePath);
+                noHeaders.TableCriterea.tableHeaders.Clear();
+                Assert.Equal("The table header was changed.", new JobDefinitionComparer().CompareDocumentLibraries(savedTable, noHeaders));
             });
+        }
+
+        [Fact]
+        public void ReadsAParameterValueAtTheEndOfTheOptions()
+        {
+            Assert.Equal(5, JobDefinitionHelper.IntGetParameterValue("-max", "-x 2 -max 5"));
         }
 
         [Fact]

@@ -485,11 +485,13 @@ namespace Kingfisher.Common.Helpers.JobDefination
                             // so those rows are skipped.
                             if (lib1.tableHeaders.Count() != 1 || lib1.tableHeaders.FirstOrDefault() != null)
                             {
+                                // A second copy with another number of header rows is a change.
+                                if (lib2.tableHeaders == null || lib2.tableHeaders.Count() != lib1.tableHeaders.Count())
+                                    return "The table header was changed.";
+
                                 foreach (var row in lib1.tableHeaders)
                                 {
-                                    // This indexes the second copy by position, so if it has fewer
-                                    // header rows ElementAt throws and the exception is swallowed,
-                                    // leaving the change unreported.
+                                    // The counts match, so the second copy is indexed by position.
                                     var srow = lib2.tableHeaders.ElementAt(rowIndex);
                                     var c1 =
                                         new ObservableCollection<string>(
@@ -808,13 +810,9 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 var textAfter = options.Substring(options.IndexOf(param) + param.Length);
 
                 var nextIndex = textAfter.Trim().IndexOf(" ");
-                // When the value is the last token there is no following space, so the method
-                // returns 0 and that value is lost. A value that is not a number is turned into 0
-                // by the empty catch.
+                // When the value is the last token there is no following space, so the whole rest
+                // is the value. A value that is not a number is turned into 0 by the empty catch.
                 if (nextIndex < 0)
-                    return 0;
-
-                if (nextIndex == 0)
                     val = Convert.ToInt32(textAfter.Trim());
                 else
                     val = Convert.ToInt32(textAfter.Trim().Substring(0, nextIndex).Trim());

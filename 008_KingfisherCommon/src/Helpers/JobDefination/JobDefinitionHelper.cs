@@ -892,8 +892,7 @@ namespace Kingfisher.Common.Helpers.JobDefination
                 {
                     var processValTemp = options.Substring(options.IndexOf(param) + param.Length);
                     var i = processValTemp.Trim().IndexOf(" ");
-                    if (i < 0) return 0;
-                    if (i == 0)
+                    if (i < 0)
                         result = int.Parse(processValTemp.Trim());
                     else
                         result = int.Parse(processValTemp.Trim().Substring(0, i).Trim());
