@@ -14,7 +14,8 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
     {
         /// <summary>
         /// Bridge override for callers using the raw list type. Every stored element must pass
-        /// through the CTWrap check below before the typed setter runs.
+        /// through the CTWrap check below before the owner's setter stores it and the element it
+        /// replaced is returned.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
@@ -26,7 +27,9 @@ public partial class CTRectImpl : org.apache.xmlbeans.impl.values.XmlComplexCont
             // not a CTWrap fails here with a cast error and never reaches the list.
             if (b != null)
                 element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, ElementClass());
-            return (object)base.@set(index, element);
+            object old = owner.getWrapArray(index);
+            owner.setWrapArray(index, b);
+            return old;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
