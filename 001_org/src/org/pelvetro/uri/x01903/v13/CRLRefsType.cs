@@ -14,12 +14,12 @@ namespace org.pelvetro.uri.x01903.v13
 {
 	[SourceFile(null)]
 	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CRLRefsType : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CRLRefsType : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Static entry points only. Each overload passes this type's SchemaType to
 		// POIXMLTypeLoader so the result is bound to CRLRefsType, then casts it to this interface.
 		[SourceFile(null)]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			/// <summary>
 			/// Private, so the factory is never instantiated.

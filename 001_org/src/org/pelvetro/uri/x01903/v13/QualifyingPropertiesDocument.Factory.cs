@@ -18,10 +18,10 @@ namespace org.pelvetro.uri.x01903.v13
 	[Implements(new string[] {
 		"org.apache.xmlbeans.XmlObject"
 	})]
-	public interface QualifyingPropertiesDocument : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface QualifyingPropertiesDocument : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		[SourceFile("QualifyingPropertiesDocument.java")]
-		public sealed class Factory : global::java.lang.Object
+		public sealed partial class Factory : global::java.lang.Object
 		{
 			[Modifiers(Modifiers.Private | Modifiers.Static)]
 			[Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]

@@ -22,7 +22,7 @@ namespace org.pelvetro.uri.x01903.v13
 	{
 		"org.apache.xmlbeans.XmlObject"
 	})]
-	public interface QualifyingPropertiesDocument : XmlObject, XmlTokenSource
+	public partial interface QualifyingPropertiesDocument : XmlObject, XmlTokenSource
 	{
 		// Every factory method passes this schema type to the loader. The cast on each result
 		// depends on the loader building an instance of exactly this type.
@@ -40,7 +40,7 @@ namespace org.pelvetro.uri.x01903.v13
 		// Replaces the current QualifyingProperties content with the given value.
 		void setQualifyingProperties(QualifyingPropertiesType qpt);
 		[SourceFile(null)]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			/// <summary>
 			/// NoInlining keeps each factory method as its own stack frame, as for every other

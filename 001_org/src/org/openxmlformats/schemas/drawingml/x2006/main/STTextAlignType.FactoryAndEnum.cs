@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	/// </summary>
 	[SourceFile(null)]
 	[Implements(new string[] { "org.apache.xmlbeans.XmlToken" })]
-	public interface STTextAlignType : XmlToken, XmlNormalizedString, XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
+	public partial interface STTextAlignType : XmlToken, XmlNormalizedString, XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
 	{
 		[Serializable]
 		[SourceFile(null)]

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 {
 	[SourceFile(null)]
 	[Implements(new string[]{"org.apache.xmlbeans.XmlToken"})]
-	public interface STTextAlignType : XmlToken, XmlNormalizedString, XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
+	public partial interface STTextAlignType : XmlToken, XmlNormalizedString, XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
 	{
 		// Every Factory method passes this schema type to the loader, so all values it creates or
 		// parses are checked against this type.
@@ -41,7 +41,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		void @set(StringEnumAbstractBase seab);
 		[Serializable]
 		[SourceFile(null)]
-		public sealed class Enum : StringEnumAbstractBase, IObjectReference
+		public sealed partial class Enum : StringEnumAbstractBase, IObjectReference
 		{
 			static Enum()
 			{
@@ -141,7 +141,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 			}
 		}
 		[SourceFile(null)]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
     [Serializable]
     [NonNestedOuterClass("org.openxmlformats.schemas.presentationml.x2006.main.STSlideSizeType")]
     [SourceFile(null)]
-    public sealed class STSlideSizeTypeEnum : StringEnumAbstractBase, IObjectReference
+    public sealed partial class STSlideSizeTypeEnum : StringEnumAbstractBase, IObjectReference
     {
         /// <summary>
         /// Each INT_ constant must equal the number given to the matching table entry, because

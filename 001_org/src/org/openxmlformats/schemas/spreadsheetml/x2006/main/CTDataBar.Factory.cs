@@ -1,9 +1,9 @@
 using System;
 namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
 	[global::IKVM.Attributes.SourceFileAttribute(@"org/openxmlformats/schemas/spreadsheetml/x2006/main/CTDataBar.java")]
-	public interface CTDataBar : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
+	public partial interface CTDataBar : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
 		[global::IKVM.Attributes.SourceFileAttribute(@"org/openxmlformats/schemas/spreadsheetml/x2006/main/CTDataBar.java")]
-		public sealed class Factory : global::java.lang.Object {
+		public sealed partial class Factory : global::java.lang.Object {
 			private static global::java.lang.@ref.SoftReference typeLoader;
 
 			/// <summary>

@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	/// </summary>
 	[SourceFile("CTDataBar.java")]
 	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTDataBar : XmlObject, XmlTokenSource
+	public partial interface CTDataBar : XmlObject, XmlTokenSource
 	{
 		public static readonly SchemaType type;
 
@@ -115,7 +115,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		void unsetShowValue();
 
 		[SourceFile("CTDataBar.java")]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static CTDataBar newInstance()

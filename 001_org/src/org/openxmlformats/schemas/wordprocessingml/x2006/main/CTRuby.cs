@@ -6,7 +6,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] {"org.apache.xmlbeans.XmlObject"})]
-	public interface CTRuby : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTRuby : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		[global::IKVM.Attributes.SourceFile(null)]
 		public sealed class Factory : global::java.lang.@Object

@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	/// <summary>
 	/// An XML element of type {@link CTTblLayoutType}(@http://schemas.openxmlformats.org/wordprocessingml/2006/main). This is a complex type.
 	/// </summary>
-	public interface CTTblLayoutType : org.apache.xmlbeans.XmlObject
+	public partial interface CTTblLayoutType : org.apache.xmlbeans.XmlObject
 	{
     }
 }

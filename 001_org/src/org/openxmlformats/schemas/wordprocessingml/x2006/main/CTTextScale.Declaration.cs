@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTTextScale : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTTextScale : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
 	{
 		// Schema type handed to every loader call below, so whatever is created or parsed is tied
 		// to this type.

@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.extendedProperties.imp
 	[Serializable]
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.officeDocument.x2006.extendedProperties.CTVectorVariant" })]
-	public class CTVectorVariantImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, CTVectorVariant, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	public partial class CTVectorVariantImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, CTVectorVariant, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName vectorQName;

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 	[Implements(new string[] { "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRuby" })]
 	[Serializable]
 	[SourceFile(null)]
-	public class CTRubyImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRuby, XmlObject, XmlTokenSource
+	public partial class CTRubyImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRuby, XmlObject, XmlTokenSource
 	{
 		// Keep unchanged; it identifies the serialized form of this class.
 		private const long serialVersionUID = 1L;

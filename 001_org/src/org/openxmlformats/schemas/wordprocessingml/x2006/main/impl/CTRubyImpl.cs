@@ -4,7 +4,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
     /// Implementation of the ruby element holding its properties, ruby text and base text.
     /// </summary>
     [System.Serializable]
-    public class CTRubyImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, CTRuby
+    public partial class CTRubyImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, CTRuby
     {
         private const long serialVersionUID = 1L;
 
