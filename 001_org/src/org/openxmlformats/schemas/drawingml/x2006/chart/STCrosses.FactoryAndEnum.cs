@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		}
 		
 		[global::IKVM.Attributes.SourceFileAttribute(null)]
-		public sealed class Factory
+		public sealed partial class Factory
 		{
 			[System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private static global::org.apache.xmlbeans.SchemaTypeLoader getTypeLoader()

@@ -120,7 +120,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		}
 		
 		[SourceFile(null)]
-		public sealed class Factory:System.Object
+		public sealed partial class Factory:System.Object
 		{
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]

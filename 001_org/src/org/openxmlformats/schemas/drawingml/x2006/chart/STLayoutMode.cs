@@ -32,7 +32,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.chart
 		
 		[System.Serializable]
 		[SourceFile(null)]
-		public sealed class Enum:org.apache.xmlbeans.StringEnumAbstractBase, System.Runtime.Serialization.IObjectReference
+		public sealed partial class Enum:org.apache.xmlbeans.StringEnumAbstractBase, System.Runtime.Serialization.IObjectReference
 		{
 			
 			/// <summary>

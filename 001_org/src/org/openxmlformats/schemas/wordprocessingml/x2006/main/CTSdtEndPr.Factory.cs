@@ -8,9 +8,9 @@ using ikvm.@internal;
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 {
 	[Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-	public interface CTSdtEndPr : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+	public partial interface CTSdtEndPr : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
 	{
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			[Signature("Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
 			private static java.lang.@ref.SoftReference typeLoader;

@@ -49,7 +49,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Static entry points for creating and loading instances. Each overload without options
 		// passes null, so the loader uses its defaults.
 		[global::IKVM.Attributes.SourceFile(null)]
-		public sealed class Factory : global::java.lang.Object
+		public sealed partial class Factory : global::java.lang.Object
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public static CTSdtEndPr newInstance()
@@ -220,7 +220,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Exposes type to .NET code through a class hidden from Java callers. The static
 		// constructor copies the value once, on first use of __Fields.
 		[global::IKVM.Attributes.HideFromJava]
-		public static class __Fields
+		public static partial class __Fields
 		{
 			public static readonly global::org.apache.xmlbeans.SchemaType type;
 			static __Fields()

@@ -4,7 +4,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 {
   [global::IKVM.Attributes.SourceFile(null)]
   [global::IKVM.Attributes.Implements(new string[] { "org.apache.xmlbeans.XmlObject" })]
-  public interface CTSym : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
+  public partial interface CTSym : global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource
   {
     [global::IKVM.Attributes.SourceFile(null)]
     public sealed partial class Factory : global::java.lang.Object

@@ -52,7 +52,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         void unsetChar();
 
         [IKVM.Attributes.HideFromJava]
-        public static class __Fields
+        public static partial class __Fields
         {
             public static readonly SchemaType type;
 

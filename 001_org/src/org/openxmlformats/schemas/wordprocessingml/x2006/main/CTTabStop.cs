@@ -58,7 +58,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         void xsetPos(STSignedTwipsMeasure ststm);
 
         [IKVM.Attributes.HideFromJava]
-        public static class __Fields
+        public static partial class __Fields
         {
             public static readonly SchemaType type;
 

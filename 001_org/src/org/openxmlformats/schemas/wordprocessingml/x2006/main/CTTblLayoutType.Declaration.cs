@@ -33,7 +33,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Static entry points for creating or reading instances. All of them go through one shared
 		// type loader.
 		[global::IKVM.Attributes.SourceFile(null)]
-		public sealed class Factory : global::java.lang.Object
+		public sealed partial class Factory : global::java.lang.Object
 		{
 			
 			/// <summary>

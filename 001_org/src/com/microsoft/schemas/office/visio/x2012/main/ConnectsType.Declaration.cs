@@ -36,7 +36,7 @@ namespace com.microsoft.schemas.office.visio.x2012.main
 		// Static entry points that create or parse a ConnectsType through one shared, lazily built
 		// schema type loader.
 		[global::IKVM.Attributes.SourceFile(null)]
-		public sealed class Factory : java.lang.Object
+		public sealed partial class Factory : java.lang.Object
 		{
 			[global::IKVM.Attributes.Signature(@"Ljava/lang/ref/SoftReference<Lorg/apache/xmlbeans/SchemaTypeLoader;>;")]
 			private static java.lang.@ref.SoftReference typeLoader;
